@@ -1,0 +1,7 @@
+namespace UnityEngine
+{
+    internal static class physics_2d
+    {
+        internal static void step(float dt) { }
+    }
+}
