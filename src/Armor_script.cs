@@ -1072,84 +1072,84 @@ public class armor_script : MonoBehaviour
     void armor_name_set()
     {
         Text_managet_text_script.set_text_armor_name(0);
-        armor_name_0.text = Text_managet_text_script.armor_name_string;
-        armor_skill_0.text = Text_managet_text_script.armor_skill_string;
+        armor_name_0.text = text_script.armor_name_string;
+        armor_skill_0.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(1);
-        armor_name_1.text = Text_managet_text_script.armor_name_string;
-        armor_skill_1.text = Text_managet_text_script.armor_skill_string;
+        armor_name_1.text = text_script.armor_name_string;
+        armor_skill_1.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(2);
-        armor_name_2.text = Text_managet_text_script.armor_name_string;
-        armor_skill_2.text = Text_managet_text_script.armor_skill_string;
+        armor_name_2.text = text_script.armor_name_string;
+        armor_skill_2.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(3);
-        armor_name_3.text = Text_managet_text_script.armor_name_string;
-        armor_skill_3.text = Text_managet_text_script.armor_skill_string;
+        armor_name_3.text = text_script.armor_name_string;
+        armor_skill_3.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(4);
-        armor_name_4.text = Text_managet_text_script.armor_name_string;
-        armor_skill_4.text = Text_managet_text_script.armor_skill_string;
+        armor_name_4.text = text_script.armor_name_string;
+        armor_skill_4.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(5);
-        armor_name_5.text = Text_managet_text_script.armor_name_string;
-        armor_skill_5.text = Text_managet_text_script.armor_skill_string;
+        armor_name_5.text = text_script.armor_name_string;
+        armor_skill_5.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(6);
-        armor_name_6.text = Text_managet_text_script.armor_name_string;
-        armor_skill_6.text = Text_managet_text_script.armor_skill_string;
+        armor_name_6.text = text_script.armor_name_string;
+        armor_skill_6.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(7);
-        armor_name_7.text = Text_managet_text_script.armor_name_string;
-        armor_skill_7.text = Text_managet_text_script.armor_skill_string;
+        armor_name_7.text = text_script.armor_name_string;
+        armor_skill_7.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(8);
-        armor_name_8.text = Text_managet_text_script.armor_name_string;
-        armor_skill_8.text = Text_managet_text_script.armor_skill_string;
+        armor_name_8.text = text_script.armor_name_string;
+        armor_skill_8.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(9);
-        armor_name_9.text = Text_managet_text_script.armor_name_string;
-        armor_skill_9.text = Text_managet_text_script.armor_skill_string;
+        armor_name_9.text = text_script.armor_name_string;
+        armor_skill_9.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(10);
-        armor_name_10.text = Text_managet_text_script.armor_name_string;
-        armor_skill_10.text = Text_managet_text_script.armor_skill_string;
+        armor_name_10.text = text_script.armor_name_string;
+        armor_skill_10.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(11);
-        armor_name_11.text = Text_managet_text_script.armor_name_string;
-        armor_skill_11.text = Text_managet_text_script.armor_skill_string;
+        armor_name_11.text = text_script.armor_name_string;
+        armor_skill_11.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(12);
-        armor_name_12.text = Text_managet_text_script.armor_name_string;
-        armor_skill_12.text = Text_managet_text_script.armor_skill_string;
+        armor_name_12.text = text_script.armor_name_string;
+        armor_skill_12.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(13);
-        armor_name_13.text = Text_managet_text_script.armor_name_string;
-        armor_skill_13.text = Text_managet_text_script.armor_skill_string;
+        armor_name_13.text = text_script.armor_name_string;
+        armor_skill_13.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(14);
-        armor_name_14.text = Text_managet_text_script.armor_name_string;
-        armor_skill_14.text = Text_managet_text_script.armor_skill_string;
+        armor_name_14.text = text_script.armor_name_string;
+        armor_skill_14.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(15);
-        armor_name_15.text = Text_managet_text_script.armor_name_string;
-        armor_skill_15.text = Text_managet_text_script.armor_skill_string;
+        armor_name_15.text = text_script.armor_name_string;
+        armor_skill_15.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(16);
-        armor_name_16.text = Text_managet_text_script.armor_name_string;
-        armor_skill_16.text = Text_managet_text_script.armor_skill_string;
+        armor_name_16.text = text_script.armor_name_string;
+        armor_skill_16.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(17);
-        armor_name_17.text = Text_managet_text_script.armor_name_string;
-        armor_skill_17.text = Text_managet_text_script.armor_skill_string;
+        armor_name_17.text = text_script.armor_name_string;
+        armor_skill_17.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(18);
-        armor_name_18.text = Text_managet_text_script.armor_name_string;
-        armor_skill_18.text = Text_managet_text_script.armor_skill_string;
+        armor_name_18.text = text_script.armor_name_string;
+        armor_skill_18.text = text_script.armor_skill_string;
 
         Text_managet_text_script.set_text_armor_name(19);
-        armor_name_19.text = Text_managet_text_script.armor_name_string;
-        armor_skill_19.text = Text_managet_text_script.armor_skill_string;
+        armor_name_19.text = text_script.armor_name_string;
+        armor_skill_19.text = text_script.armor_skill_string;
     }
 
 

@@ -7,22 +7,10 @@ using UnityEngine.UI;
 /// Drives the weapon use and upgrade flash animations, counts the weapons the player has, and
 /// writes collection progress as a percentage.
 /// </summary>
-public class sword_script : MonoBehaviour
+public partial class sword_script : MonoBehaviour
 {
-    public Image weapon_use_effect_Image;
-    public sprite_script weapon_use_sprite_script;
-    public Image weapon_upgrade_effect_Image_1;
-    public Image weapon_upgrade_effect_Image_2;
-    public Image weapon_upgrade_effect_Image_3;
-    WaitForSeconds wait_effect_delay;
 
-    int sword_get_level_view;
 
-    public static int sword_get_total_int;
-    public Text collect_p_text;
-    float sword_get_make_total_int_float;
-    float collect_p;
-    int sword_get_make_total_int;
 
     /// <summary>
     /// Copies the level of weapon `number` (0 to 62) from game_manager into sword_get_level_view.

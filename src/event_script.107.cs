@@ -10,45 +10,33 @@ public partial class event_script : MonoBehaviour
     /// Supplies speaker names. Call name_string_set before reading name_string, or the previous
     /// speaker's name is shown.
     /// </summary>
-    public text_script text_manager_text_script;
     /// <summary>
     /// Drives the scene's characters; king_boss_overlab is called from steps 15 to 17.
     /// </summary>
-    public npc_script npc_npc_script;
 
     /// <summary>
     /// Steps that turn the hero change this object's x scale.
     /// </summary>
-    public GameObject player_spine_obj;
 
     //////////////////// 플레이어 대화창 REf
-    public GameObject event_pop_left;
-    public Text event_text_left;
     /// <summary>
     /// Reset after each left-bubble line is assigned.
     /// </summary>
-    public TW_MultiStrings_All left_TW_MultiStrings_All;
 
     //////////////////  NPC 대화창 Ref
-    public GameObject event_pop_right;
-    public Text event_text_right;
     /// <summary>
     /// Reset after each right-bubble line is assigned.
     /// </summary>
-    public TW_MultiStrings_All right_TW_MultiStrings_All;
 
 
     ////////////////// 플레이어 대화창 이름표
-    public Text event_text_left_name_text;
 
     ////////////////// NPC 대화창 이름표
-    public Text event_text_right_name_text;
 
     /// <summary>
     /// Shared by every dialogue step as the pause before the next button appears. Reusing one
     /// WaitForSeconds instance avoids creating a new one each step.
     /// </summary>
-    WaitForSeconds wait_talk_delay;
 
     // 499 : 블랙 스미스 스토리(블랙 스미스)    
     IEnumerator stage_499_blacksmith_event_6()

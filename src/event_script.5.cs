@@ -13,7 +13,7 @@ public partial class event_script : MonoBehaviour
 	/// </summary>
 	void set_text_cloth_open()
 	{
-		info_text_1.text = text_manager_text_script.armor_name_string;
+		info_text_1.text = text_script.armor_name_string;
 
 		// The language checks are independent ifs, not else-ifs, so every check runs; at most one
 		// matches because the codes are distinct. The codes must match text_script.language_string

@@ -12,11 +12,9 @@ public partial class event_script : MonoBehaviour
     /// This supplies the speaker names: name_string_set takes a key such as "player", "robin" or
     /// "blacksmith", and the result is read back from name_string.
     /// </summary>
-    public text_script text_manager_text_script;
     /// <summary>
     /// The blacksmith scene uses this to place the blacksmith character on the right of the stage.
     /// </summary>
-    public npc_script npc_npc_script;
 
 
     // 스테이지 100 : 왕좌의 방 ( 마지막 보스 스테이지 ) // 각본

@@ -5,25 +5,10 @@ using Spine.Unity;
 
 public partial class event_script : MonoBehaviour
 {
-    public text_script text_manager_text_script;
-    public GameObject player_spine_obj;
-    public effect_script effect_manager_effect_script;
-    public SkeletonAnimation player_skeleton_ani;
-    public SkeletonAnimation friend_5_skeleton_ani;
-    public SkeletonAnimation ares_skeleton_ani;
 
-    public GameObject event_pop_left;
-    public Text event_text_left;
-    public TW_MultiStrings_All left_TW_MultiStrings_All;
 
-    public GameObject event_pop_right;
-    public Text event_text_right;
-    public TW_MultiStrings_All right_TW_MultiStrings_All;
 
-    public Text event_text_left_name_text;
-    public Text event_text_right_name_text;
 
-    WaitForSeconds wait_talk_delay;
 
     /// <summary>
     /// One line of the stage 130 cutscene, spoken by "robin" in the left bubble. The line is set

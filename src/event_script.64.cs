@@ -7,35 +7,16 @@ using UnityEngine.UI;
 
 public partial class event_script : MonoBehaviour
 {
-    public text_script text_manager_text_script;
-    public npc_script npc_npc_script;
 
-    public GameObject king_boss_obj;
-    public GameObject player_spine_obj;
-    public GameObject friend_5_obj;
 
-    public effect_script effect_manager_effect_script;
-    public player_act player_spine_player_act;
 
-    public SkeletonAnimation player_skeleton_ani;
-    public SkeletonAnimation friend_5_skeleton_ani;
-    public SkeletonAnimation king_boss_skeleton_ani;
 
-    public GameObject event_pop_left;
-    public Text event_text_left;
-    public TW_MultiStrings_All left_TW_MultiStrings_All;
 
-    public GameObject event_pop_right;
-    public Text event_text_right;
-    public TW_MultiStrings_All right_TW_MultiStrings_All;
 
-    public Text event_text_left_name_text;
-    public Text event_text_right_name_text;
 	
 
 
 
-    WaitForSeconds wait_talk_delay;
 
 
     /// <summary>

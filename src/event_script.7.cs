@@ -9,9 +9,6 @@ public partial class event_script : MonoBehaviour
     /// These references are set on the component. The other part of this partial class holds the
     /// panels, texts, waits and music sources used below.
     /// </summary>
-    public text_script text_manager_text_script;
-    public npc_script npc_npc_script;
-    public player_act player_spine_player_act;
 
     //prologue event set
     //prologue_5

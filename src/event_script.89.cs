@@ -7,8 +7,6 @@ using UnityEngine.UI;
 public partial class event_script : MonoBehaviour {
 
 
-    public text_script text_manager_text_script;
-    public npc_script npc_npc_script;
 
     /// <summary>
     /// Shows the king boss line in the right popup. Each step in this file follows the same order:

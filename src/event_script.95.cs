@@ -12,13 +12,6 @@ public partial class event_script : MonoBehaviour
     /// them with no null checks, so an unassigned reference throws inside the coroutine and stops
     /// that step.
     /// </summary>
-    public monster_script monster_monster_script;
-    public text_script text_manager_text_script;
-    public npc_script npc_npc_script;
-    public GameObject player_spine_obj;
-    public effect_script effect_manager_effect_script;
-    public player_act player_spine_player_act;
-    public Spine.Unity.SkeletonAnimation friend_2_skeleton_ani;
 
 
     /// <summary>
@@ -26,22 +19,12 @@ public partial class event_script : MonoBehaviour
     /// typewriter component. Left-panel text always goes through left_TW_MultiStrings_All, and
     /// right-panel text through right_TW_MultiStrings_All.
     /// </summary>
-    public GameObject event_pop_left;
-    public Text event_text_left;
-    public TW_MultiStrings_All left_TW_MultiStrings_All;
-    public GameObject event_pop_right;
-    public Text event_text_right;
-    public TW_MultiStrings_All right_TW_MultiStrings_All;
-    public Text event_text_left_name_text;
-    public Text event_text_right_name_text;
 
 
     /// <summary>
     /// Both waits are cached WaitForSeconds objects shared by every step. They are assigned outside
     /// these methods and must be set before any step runs.
     /// </summary>
-    WaitForSeconds wait_talk_delay;
-    WaitForSeconds wait_talk_delay_2;
 
 
 

@@ -5,10 +5,7 @@ using UnityEngine.UI;
 
 public partial class event_script : MonoBehaviour
 {
-    public text_script text_manager_text_script;
 
-    public npc_script npc_npc_script;
-    public player_act player_spine_player_act;
 
     IEnumerator stage_350_lilith_event_7()
     {        

@@ -2154,7 +2154,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[4];
         text_manager_text_script.set_text_armor_name(7);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
     }
 
     /// <summary>
@@ -2166,7 +2166,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[0];
         text_manager_text_script.set_text_armor_name(8);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 8;
         game_manager.armor_save_string = game_manager.armor_save_string + "h";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2177,7 +2177,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[1];
         text_manager_text_script.set_text_armor_name(9);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 9;
         game_manager.armor_save_string = game_manager.armor_save_string + "i";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2188,7 +2188,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[2];
         text_manager_text_script.set_text_armor_name(10);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 10;
         game_manager.armor_save_string = game_manager.armor_save_string + "j";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2199,7 +2199,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[3];
         text_manager_text_script.set_text_armor_name(11);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 11;
         game_manager.armor_save_string = game_manager.armor_save_string + "k";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2210,7 +2210,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[5];
         text_manager_text_script.set_text_armor_name(12);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 12;
         game_manager.armor_save_string = game_manager.armor_save_string + "l";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2221,7 +2221,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[6];
         text_manager_text_script.set_text_armor_name(13);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 13;
         game_manager.armor_save_string = game_manager.armor_save_string + "m";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2232,7 +2232,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[7];
         text_manager_text_script.set_text_armor_name(14);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 14;
         game_manager.armor_save_string = game_manager.armor_save_string + "n";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2243,7 +2243,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[8];
         text_manager_text_script.set_text_armor_name(15);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 15;
         game_manager.armor_save_string = game_manager.armor_save_string + "o";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2254,7 +2254,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[9];
         text_manager_text_script.set_text_armor_name(16);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 16;
         game_manager.armor_save_string = game_manager.armor_save_string + "p";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2265,7 +2265,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[10];
         text_manager_text_script.set_text_armor_name(17);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 17;
         game_manager.armor_save_string = game_manager.armor_save_string + "q";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2276,7 +2276,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[11];
         text_manager_text_script.set_text_armor_name(18);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 18;
         game_manager.armor_save_string = game_manager.armor_save_string + "r";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);
@@ -2287,7 +2287,7 @@ public class gold_get_script : MonoBehaviour
     {
         armor_box_fly_Image.sprite = armor_box_fly_sprite_script.sprite_img[12];
         text_manager_text_script.set_text_armor_name(19);
-        armor_box_fly_Text.text = text_manager_text_script.armor_name_string;
+        armor_box_fly_Text.text = text_script.armor_name_string;
         armor_script.get_armor_num = 19;
         game_manager.armor_save_string = game_manager.armor_save_string + "s";
         PlayerPrefs.SetString("ARMOR_SAVE_STRING", game_manager.armor_save_string);

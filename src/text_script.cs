@@ -572,8 +572,8 @@ public partial class text_script : MonoBehaviour {
 	public string summon_string;
 	public string summon_name_string;
 	public string summon_skill_string;
-	public string armor_name_string;
-	public string armor_skill_string;
+	public static string armor_name_string;
+	public static string armor_skill_string;
 	public string name_string;
 
 	public effect_script effect_manager_effect_script;

@@ -55,7 +55,13 @@ namespace UnityEngine
         {
             Component c = (Component)Activator.CreateInstance(type, true);
             c.game_object = this;
-            components.Add(c);
+            // A RectTransform takes the place of the object's Transform, as on a UI object.
+            if (c is Transform t && components.Count > 0)
+            {
+                t.position = transform.position;
+                components[0] = c;
+            }
+            else components.Add(c);
             return c;
         }
     }
