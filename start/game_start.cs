@@ -1,0 +1,229 @@
+// The start: it plays the engine host's part. It builds the two scenes that the scripts load by name,
+// wires each script's public fields as a scene file would, runs frames, and takes typed commands.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+
+public static class game_start
+{
+    // The play scene holds one of each of these scripts; a field of one of these types gets that one.
+    static readonly Type[] play_scripts =
+    {
+        typeof(game_manager), typeof(event_script), typeof(sword_script), typeof(armor_script), typeof(archive_script),
+        typeof(battle_ui_script), typeof(bg_repeat_script), typeof(blacksmith_script), typeof(cloudsave_script),
+        typeof(damage_num_script), typeof(effect_script), typeof(gold_get_script), typeof(home_ui_script),
+        typeof(monster_script), typeof(option_script), typeof(player_act), typeof(shop_script), typeof(sound_script),
+        typeof(summon_script), typeof(text_script), typeof(treasure_script), typeof(npc_script), typeof(unityads),
+        typeof(admob_script), typeof(iap_script), typeof(adven_script)
+    };
+
+    // Names under which the scripts refer to one object of the scene.
+    static readonly Dictionary<string, string> same_object = new Dictionary<string, string>
+    {
+        { "player_act", "player" }, { "player_spine", "player" }, { "player_skeleton_ani", "player" },
+        { "player_skelton_ani", "player" }, { "player_spine_ani", "player" },
+        { "left_TW_MultiStrings_All", "event_text_left" }, { "right_TW_MultiStrings_All", "event_text_right" },
+    };
+
+    // Sprite arrays hold blank sprites up to the highest index that the scripts read.
+    const int sprite_count = 63;
+
+    static Dictionary<string, GameObject> scene_objects = new Dictionary<string, GameObject>();
+    static Dictionary<Type, MonoBehaviour> scripts = new Dictionary<Type, MonoBehaviour>();
+
+    public static void Main(string[] args)
+    {
+        boot(args.Length > 0 ? args[0] : "playerprefs.json", args.Length > 1 ? args[1] : ".");
+        string line;
+        while (!engine.quit_done && (line = Console.ReadLine()) != null) command(line);
+        if (!engine.quit_done) command("quit");
+    }
+
+    // Opens the saved preferences and the saved-games folder, then runs the title scene until the play
+    // scene has loaded and started.
+    public static void boot(string prefs_file, string saved_games_folder)
+    {
+        PlayerPrefs.open(prefs_file);
+        GooglePlayGames.PlayGamesPlatform.saved_games_folder = saved_games_folder;
+        engine.register_scene("corin_load", build_title);
+        engine.register_scene("corin_play", build_play);
+        engine.load_scene("corin_load");
+        for (int i = 0; i < 500 && engine.scene_name != "corin_play"; i++) engine.frame();
+        engine.frame();
+    }
+
+    static void build_title()
+    {
+        begin_scene();
+        add_script(typeof(title_script), "title");
+        wire_all();
+    }
+
+    static void build_play()
+    {
+        begin_scene();
+        foreach (Type t in play_scripts) add_script(t, name_of(t.Name));
+        object_named("camera").add_component(typeof(Camera));
+        wire_all();
+        // The weapon art's names, which a weapon slot's click reads, and that click on each slot.
+        sword_script swords = (sword_script)scripts[typeof(sword_script)];
+        blacksmith_script forge = (blacksmith_script)scripts[typeof(blacksmith_script)];
+        for (int n = 0; n < sprite_count; n++)
+        {
+            swords.weapon_box_sprite_script.sprite_img[n].name = n == 62 ? "weapon_204" : "weapon_" + (7 + 2 * n);
+            forge.weapon_box_make_sprite_script.sprite_img[n].name = "weapon_" + (6 + 2 * n);
+            wire(object_named("weapon_box_" + n).add_component(typeof(weapon_slot_script)));
+        }
+    }
+
+    static void begin_scene()
+    {
+        scene_objects = new Dictionary<string, GameObject>();
+        scripts = new Dictionary<Type, MonoBehaviour>();
+    }
+
+    static void add_script(Type t, string object_name)
+    {
+        scripts[t] = (MonoBehaviour)object_named(object_name).add_component(t);
+    }
+
+    static void wire_all()
+    {
+        foreach (MonoBehaviour s in new List<MonoBehaviour>(scripts.Values)) wire(s);
+    }
+
+    static string name_of(string name) { return same_object.TryGetValue(name, out string n) ? n : name; }
+
+    static GameObject object_named(string name)
+    {
+        name = name_of(name);
+        if (!scene_objects.TryGetValue(name, out GameObject o)) scene_objects[name] = o = new GameObject(name);
+        return o;
+    }
+
+    // Each public field still empty gets what a scene file would give it (see the rules at the top).
+    static void wire(Component script)
+    {
+        foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+        {
+            if (f.GetValue(script) != null) continue;
+            Type t = f.FieldType;
+            if (scripts.TryGetValue(t, out MonoBehaviour one)) f.SetValue(script, one);
+            else if (t == typeof(GameObject))
+                f.SetValue(script, object_named(f.Name.EndsWith("_obj") ? f.Name.Substring(0, f.Name.Length - 4) : f.Name));
+            else if (t == typeof(Sprite[]))
+            {
+                Sprite[] blank = new Sprite[sprite_count];
+                for (int i = 0; i < blank.Length; i++) blank[i] = new Sprite();
+                f.SetValue(script, blank);
+            }
+            else if (t == typeof(Sprite) || t == typeof(AudioClip)) f.SetValue(script, Activator.CreateInstance(t));
+            else if (typeof(Component).IsAssignableFrom(t)) f.SetValue(script, component(script, f.Name, t));
+        }
+    }
+
+    // The component of type t on the object that the field names, added on first use and wired in turn.
+    static Component component(Component owner, string field, Type t)
+    {
+        string suffix = "_" + t.Name;
+        GameObject o;
+        if (field == "this" + suffix || (owner is player_act && field == "skeleton_ani")) o = owner.gameObject;
+        else if (same_object.ContainsKey(field)) o = object_named(field);
+        else o = object_named(field.EndsWith(suffix) ? field.Substring(0, field.Length - suffix.Length) : field);
+        foreach (Component c in o.components) if (t.IsInstanceOfType(c)) return c;
+        Component added = o.add_component(t);
+        wire(added);
+        return added;
+    }
+
+    // One typed command: wait SECONDS, tap NAME METHOD [ARG], key KEYCODE, touch NAME NAME,
+    // show NAME.FIELD, pause, resume, quit.
+    public static void command(string line)
+    {
+        string[] w = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+        if (w.Length == 0 || w[0].StartsWith("#")) return;
+        try
+        {
+            switch (w[0])
+            {
+                case "wait":
+                    int frames = (int)Math.Round(float.Parse(w[1], CultureInfo.InvariantCulture) / engine.frame_time);
+                    for (int i = 0; i < frames && !engine.quit_done; i++) engine.frame();
+                    break;
+                case "tap": tap(w[1], w[2], w.Length > 3 ? w[3] : null); break;
+                case "key":
+                    engine.press((KeyCode)Enum.Parse(typeof(KeyCode), w[1]));
+                    engine.frame();
+                    break;
+                case "touch": physics_2d.touch(find(w[1]), find(w[2])); break;
+                case "show": Console.WriteLine(w[1] + " = " + show(w[1])); break;
+                case "pause":
+                    engine.broadcast("OnApplicationFocus", false);
+                    engine.broadcast("OnApplicationPause", true);
+                    PlayerPrefs.flush();
+                    break;
+                case "resume":
+                    engine.broadcast("OnApplicationPause", false);
+                    engine.broadcast("OnApplicationFocus", true);
+                    break;
+                case "quit":
+                    Application.Quit();
+                    engine.frame();
+                    break;
+                default: Console.WriteLine("error: unknown command " + w[0]); break;
+            }
+        }
+        catch (Exception e) when (!(e is TargetInvocationException))
+        {
+            Console.WriteLine("error: " + line.Trim() + ": " + e.Message);
+        }
+    }
+
+    static GameObject find(string name)
+    {
+        foreach (KeyValuePair<Type, MonoBehaviour> s in scripts)
+            if (s.Key.Name == name) return s.Value.gameObject;
+        if (scene_objects.TryGetValue(name_of(name), out GameObject o)) return o;
+        throw new ArgumentException("no object or script named " + name);
+    }
+
+    // Calls a public method of the script or object named, as a button does.
+    static void tap(string name, string method, string arg)
+    {
+        foreach (Component c in find(name).components)
+        {
+            MethodInfo m = c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public);
+            if (m == null || m.GetParameters().Length != (arg == null ? 0 : 1)) continue;
+            object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
+            try { m.Invoke(c, args); }
+            catch (TargetInvocationException e) { engine.report(e.InnerException); }
+            return;
+        }
+        throw new ArgumentException(name + " has no public method " + method + (arg == null ? "()" : "(arg)"));
+    }
+
+    // A static or instance field of a script; a Text shows its text, a GameObject whether it is active.
+    public static string show(string path)
+    {
+        int dot = path.IndexOf('.');
+        string name = path.Substring(0, dot), field = path.Substring(dot + 1);
+        if (name == "PlayerPrefs")
+        {
+            string s = PlayerPrefs.GetString(field);
+            return s != "" ? s : PlayerPrefs.GetInt(field).ToString(CultureInfo.InvariantCulture);
+        }
+        foreach (Component c in find(name).components)
+        {
+            FieldInfo f = c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (f == null) continue;
+            object v = f.GetValue(f.IsStatic ? null : c);
+            if (v is UnityEngine.UI.Text t) return t.text;
+            if (v is GameObject g) return g.activeSelf ? "active" : "inactive";
+            return Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+        throw new ArgumentException(name + " has no field " + field);
+    }
+}
