@@ -47,7 +47,7 @@ public static class game_start
     public static void boot(string prefs_file, string saved_games_folder)
     {
         PlayerPrefs.open(prefs_file);
-        GooglePlayGames.PlayGamesPlatform.saved_games_folder = saved_games_folder;
+        GooglePlayGames.BasicApi.SavedGame.saved_games_server.folder = saved_games_folder;
         engine.register_scene("corin_load", build_title);
         engine.register_scene("corin_play", build_play);
         engine.load_scene("corin_load");
