@@ -5,7 +5,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using UnityEngine;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("game.tests")]
 
 public static class game_start
 {
@@ -25,7 +28,7 @@ public static class game_start
     {
         { "player_act", "player" }, { "player_spine", "player" }, { "player_skeleton_ani", "player" },
         { "player_skelton_ani", "player" }, { "player_spine_ani", "player" },
-        { "left_TW_MultiStrings_All", "event_text_left" }, { "right_TW_MultiStrings_All", "event_text_right" },
+        { "ares", "ares_boss" }, { "left_TW_MultiStrings_All", "event_text_left" }, { "right_TW_MultiStrings_All", "event_text_right" },
     };
 
     // Sprite arrays hold blank sprites up to the highest index that the scripts read.
@@ -46,6 +49,8 @@ public static class game_start
     // scene has loaded and started.
     public static void boot(string prefs_file, string saved_games_folder)
     {
+        engine.quit_asked = engine.quit_done = false;
+        Time.timeScale = 1f;
         PlayerPrefs.open(prefs_file);
         GooglePlayGames.BasicApi.SavedGame.saved_games_server.folder = saved_games_folder;
         engine.register_scene("corin_load", build_title);
@@ -77,6 +82,8 @@ public static class game_start
             forge.weapon_box_make_sprite_script.sprite_img[n].name = "weapon_" + (6 + 2 * n);
             wire(object_named("weapon_box_" + n).add_component(typeof(weapon_slot_script)));
         }
+        // The hero's fall in the adventure, so that a jump lasts about a second.
+        ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
     }
 
     static void begin_scene()
@@ -132,6 +139,7 @@ public static class game_start
         GameObject o;
         if (field == "this" + suffix || (owner is player_act && field == "skeleton_ani")) o = owner.gameObject;
         else if (same_object.ContainsKey(field)) o = object_named(field);
+        else if (t == typeof(Spine.Unity.SkeletonAnimation)) o = object_named(Regex.Replace(field, "(_skeleton_ani|_skelton_ani|_ani|_SkeletonAnimation)$", ""));
         else o = object_named(field.EndsWith(suffix) ? field.Substring(0, field.Length - suffix.Length) : field);
         foreach (Component c in o.components) if (t.IsInstanceOfType(c)) return c;
         Component added = o.add_component(t);
