@@ -1200,7 +1200,7 @@ public class home_ui_script : MonoBehaviour
             shop_pop_obj.SetActive(true);
             new_shop.SetActive(false);
         }
-        if (pop_open_name == "archive" && game_manager.event_ok_count >= 9)
+        if (pop_open_name == "archive" && game_manager.event_ok_count >= 10)
         {
             sound_script.sound_singleton.pop_open_play();
             archive_pop_obj.SetActive(true);
@@ -2229,18 +2229,18 @@ public class home_ui_script : MonoBehaviour
         stat_how_arrow.SetActive(true);
         if (game_manager.auto_play == true)
         {
-            stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, -250f, stat_how_arrow.transform.localPosition.y);
+            stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, -250f, stat_how_arrow.transform.localPosition.z);
         }
         else
         {
-            stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, -300f, stat_how_arrow.transform.localPosition.y);
+            stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, -300f, stat_how_arrow.transform.localPosition.z);
             while (true)
             {
                 if (stat_how_arrow.transform.localPosition.y > -250f)
                 {
                     break;
                 }
-                stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, stat_how_arrow.transform.localPosition.y + 2f, stat_how_arrow.transform.localPosition.y);
+                stat_how_arrow.transform.localPosition = new Vector3(stat_how_arrow.transform.localPosition.x, stat_how_arrow.transform.localPosition.y + 2f, stat_how_arrow.transform.localPosition.z);
 
                 yield return new WaitForSeconds(0.016f);
             }
