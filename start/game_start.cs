@@ -29,6 +29,7 @@ public static class game_start
         { "player_act", "player" }, { "player_spine", "player" }, { "player_skeleton_ani", "player" },
         { "player_skelton_ani", "player" }, { "player_spine_ani", "player" },
         { "ares", "ares_boss" }, { "left_TW_MultiStrings_All", "event_text_left" }, { "right_TW_MultiStrings_All", "event_text_right" },
+        { "option_btn_text", "btn_option_ok_text" },
     };
 
     // Sprite arrays hold blank sprites up to the highest index that the scripts read.
@@ -84,6 +85,9 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
+        // The popups and the test panel start hidden.
+        foreach (string n in "weapon_pop blacksmith_pop cloth_pop artifact_pop revival_pop dungeon_pop shop_pop archive_pop summon_pop option_pop end_pop bg_black_bg_state_pop language_set_pop cloud_save_pop cloud_load_pop cloud_save_final_pop test_btn_set".Split(' '))
+            object_named(n).SetActive(false);
     }
 
     static void begin_scene()
