@@ -2161,7 +2161,7 @@ public class game_manager : UnityEngine.MonoBehaviour
         {
             if (bonus_time_progress_2 + comback_second_bonus_2 >= bonus_time_total_2)
             {
-                bonus_time_act_chk = 0;
+                bonus_time_act_chk_2 = 0;
                 UnityEngine.PlayerPrefs.SetInt("BONUS_TIME_ACT_CHK_2", bonus_time_act_chk_2);
                 bonus_ad_atk_btn_obj_2.SetActive(true);
                 break;

@@ -2428,7 +2428,7 @@ public partial class sword_script : MonoBehaviour
       weapon_box_53_lv_text.text = "Lv." + sword_get_level_view;
       if (game_manager.sword_now_num == level_list[53])
       {
-        weapon_use_frame.transform.localPosition = new Vector3 (weapon_box_53_obj.transform.localPosition.x, weapon_box_52_obj.transform.localPosition.y, weapon_box_53_obj.transform.localPosition.z);
+        weapon_use_frame.transform.localPosition = new Vector3 (weapon_box_53_obj.transform.localPosition.x, weapon_box_53_obj.transform.localPosition.y, weapon_box_53_obj.transform.localPosition.z);
       }
       sword_atk_chk_up_icon(level_list[53]);
       if (sword_atk < sword_atk_chk)
