@@ -84,6 +84,10 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
+        // The forge's finished page, the shop's sold-out marks and its no-gem popup start hidden.
+        foreach (string s in new[] { "blacksmith_make_step_4", "shop_no_gem_pop", "shop_set_item_1_get", "shop_set_item_2_get", "shop_set_item_3_get" })
+            object_named(s).SetActive(false);
+        for (int n = 1; n <= 8; n++) object_named("shop_item_" + n + "_get").SetActive(false);
     }
 
     static void begin_scene()
