@@ -85,9 +85,11 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
-        // The popups and the test panel start hidden.
-        foreach (string n in "weapon_pop blacksmith_pop cloth_pop artifact_pop revival_pop dungeon_pop shop_pop archive_pop summon_pop option_pop end_pop bg_black_bg_state_pop language_set_pop cloud_save_pop cloud_load_pop cloud_save_final_pop test_btn_set".Split(' '))
+        // The popups, the test panel, the forge's finished page and the shop's sold-out marks start hidden.
+        foreach (string n in ("weapon_pop blacksmith_pop cloth_pop artifact_pop revival_pop dungeon_pop shop_pop archive_pop summon_pop option_pop end_pop bg_black_bg_state_pop language_set_pop cloud_save_pop cloud_load_pop cloud_save_final_pop test_btn_set"
+            + " blacksmith_make_step_4 shop_no_gem_pop shop_set_item_1_get shop_set_item_2_get shop_set_item_3_get").Split(' '))
             object_named(n).SetActive(false);
+        for (int n = 1; n <= 8; n++) object_named("shop_item_" + n + "_get").SetActive(false);
     }
 
     static void begin_scene()
