@@ -84,6 +84,18 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
+        // Popups and marks that the scene holds hidden until the game shows them.
+        foreach (string hidden in new[] { "home_pop_wait", "event_pop", "continue_pop", "continue_ad_icon", "auto_play_pop",
+            "auto_play_no_pop", "auto_play_bottom", "home_back_pop", "dungeon_pop" })
+            object_named(hidden).SetActive(false);
+        // The currency counters sit in the top bar, up where the dropped coins fly to.
+        foreach (string counter in new[] { "top_gold_col", "top_iron_col", "top_key_col", "top_gem_col" })
+            object_named(counter).transform.position = new Vector3(0f, 700f, 0f);
+        // The pets' skill labels rest at text size 25, the size at which pet_combo_set rewrites them.
+        foreach (string label in new[] { "heal_per", "magic_per" })
+            object_named(label).GetComponent<UnityEngine.UI.Text>().resizeTextMaxSize = 25;
+        // The hero's skeleton is drawn by a renderer on its object, whose material flashes on a hit.
+        object_named("player").add_component(typeof(Renderer));
     }
 
     static void begin_scene()
