@@ -86,8 +86,11 @@ public static class game_start
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
         // Popups and marks that the scene holds hidden until the game shows them.
         foreach (string hidden in new[] { "home_pop_wait", "event_pop", "continue_pop", "continue_ad_icon", "auto_play_pop",
-            "auto_play_no_pop", "auto_play_bottom", "home_back_pop", "dungeon_pop" })
+            "auto_play_no_pop", "auto_play_bottom", "home_back_pop", "dungeon_pop", "gem_11", "gem_12", "gem_13", "gem_14", "gem_15" })
             object_named(hidden).SetActive(false);
+        // A dropped coin's pull toward its counter starts off; its flight turns it on after the coin's fall.
+        foreach (GameObject o in scene_objects.Values)
+            if (o.GetComponent<TargetJoint2D>() is TargetJoint2D pull) pull.enabled = false;
         // The currency counters sit in the top bar, up where the dropped coins fly to.
         foreach (string counter in new[] { "top_gold_col", "top_iron_col", "top_key_col", "top_gem_col" })
             object_named(counter).transform.position = new Vector3(0f, 700f, 0f);
