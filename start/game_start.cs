@@ -85,11 +85,23 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
-        // The popups, the test panel, the forge's finished page and the shop's sold-out marks start hidden.
+        // The popups, panels and marks that the scene holds hidden until the game shows them.
         foreach (string n in ("weapon_pop blacksmith_pop cloth_pop artifact_pop revival_pop dungeon_pop shop_pop archive_pop summon_pop option_pop end_pop bg_black_bg_state_pop language_set_pop cloud_save_pop cloud_load_pop cloud_save_final_pop test_btn_set"
-            + " blacksmith_make_step_4 shop_no_gem_pop shop_set_item_1_get shop_set_item_2_get shop_set_item_3_get").Split(' '))
+            + " blacksmith_make_step_4 shop_no_gem_pop shop_set_item_1_get shop_set_item_2_get shop_set_item_3_get"
+            + " home_pop_wait event_pop continue_pop continue_ad_icon auto_play_pop auto_play_no_pop auto_play_bottom home_back_pop gem_11 gem_12 gem_13 gem_14 gem_15").Split(' '))
             object_named(n).SetActive(false);
         for (int n = 1; n <= 8; n++) object_named("shop_item_" + n + "_get").SetActive(false);
+        // A dropped coin's pull toward its counter starts off; its flight turns it on after the coin's fall.
+        foreach (GameObject o in scene_objects.Values)
+            if (o.GetComponent<TargetJoint2D>() is TargetJoint2D pull) pull.enabled = false;
+        // The currency counters sit in the top bar, up where the dropped coins fly to.
+        foreach (string counter in new[] { "top_gold_col", "top_iron_col", "top_key_col", "top_gem_col" })
+            object_named(counter).transform.position = new Vector3(0f, 700f, 0f);
+        // The pets' skill labels rest at text size 25, the size at which pet_combo_set rewrites them.
+        foreach (string label in new[] { "heal_per", "magic_per" })
+            object_named(label).GetComponent<UnityEngine.UI.Text>().resizeTextMaxSize = 25;
+        // The hero's skeleton is drawn by a renderer on its object, whose material flashes on a hit.
+        object_named("player").add_component(typeof(Renderer));
     }
 
     static void begin_scene()
