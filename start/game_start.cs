@@ -84,6 +84,11 @@ public static class game_start
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
+        // The hero's mesh renderer, which the skeleton draws with (player_act.Start reads it).
+        object_named("player").add_component(typeof(Renderer));
+        // The prologue's dark narration screen and its next button, which the scene holds hidden.
+        object_named("intro_all_black").SetActive(false);
+        object_named("intro_all_black_next_btn").SetActive(false);
     }
 
     static void begin_scene()
