@@ -1689,7 +1689,7 @@ public class player_act : MonoBehaviour {
         friend_2_obj.transform.position = new Vector3(-800, friend_2_obj.transform.position.y, friend_2_obj.transform.position.z);
         friend_3_obj.transform.position = new Vector3(-800, friend_3_obj.transform.position.y, friend_3_obj.transform.position.z);
         friend_4_obj.transform.position = new Vector3(-800, friend_4_obj.transform.position.y, friend_4_obj.transform.position.z);
-        friend_5_obj.transform.position = new Vector3(-800, friend_5_obj.transform.position.y, friend_4_obj.transform.position.z);
+        friend_5_obj.transform.position = new Vector3(-800, friend_5_obj.transform.position.y, friend_5_obj.transform.position.z);
         summon_obj.transform.position = new Vector3(-800, summon_obj.transform.position.y, transform.position.z + 0.011f);
         battle_ready = 3;
         game_manager.battle_start = true;
@@ -1838,7 +1838,7 @@ public class player_act : MonoBehaviour {
             friend_2_obj.transform.position = new Vector3(-800, friend_2_obj.transform.position.y, friend_2_obj.transform.position.z);
             friend_3_obj.transform.position = new Vector3(-800, friend_3_obj.transform.position.y, friend_3_obj.transform.position.z);
             friend_4_obj.transform.position = new Vector3(-800, friend_4_obj.transform.position.y, friend_4_obj.transform.position.z);
-            friend_5_obj.transform.position = new Vector3(-800, friend_5_obj.transform.position.y, friend_4_obj.transform.position.z);
+            friend_5_obj.transform.position = new Vector3(-800, friend_5_obj.transform.position.y, friend_5_obj.transform.position.z);
             battle_ready = 3;
             game_manager.battle_start = true;
             npc_npc_script.npc_all_hide();
