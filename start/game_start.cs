@@ -89,9 +89,10 @@ public static class game_start
         // The prologue's dark narration screen and its next button, which the scene holds hidden.
         object_named("intro_all_black").SetActive(false);
         object_named("intro_all_black_next_btn").SetActive(false);
-        // The dialogue popup and the "go home after this fight" mark, which the scene holds hidden.
+        // The dialogue popup, the "home after this fight" mark and the story's "new" mark, hidden in the scene.
         object_named("event_pop").SetActive(false);
         object_named("home_pop_wait").SetActive(false);
+        object_named("new_blacksmit").SetActive(false);
         // The mark past which a command marker takes a new side (command_script.OnTriggerEnter2D).
         object_named("command_re");
     }

@@ -94,6 +94,7 @@ public class story_tests
         fight_until(() => game.show("event_script.event_pop_obj") == "active");
         Assert.Contains("blacksmith_event!!!!!", game.all_output);
         Assert.Equal("0", game.show("PlayerPrefs.EVENT_OK_COUNT"));
+        Assert.Equal("inactive", game.show("event_script.new_blacksmit"));
         Assert.Equal(10, tap_through("event_script.event_pop_obj", "inactive"));
         game.run("wait 6");
         Assert.Equal("1", game.show("game_manager.event_ok_count"));
