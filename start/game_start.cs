@@ -88,7 +88,7 @@ public static class game_start
         // The popups, panels and marks that the scene holds hidden until the game shows them.
         foreach (string n in ("weapon_pop blacksmith_pop cloth_pop artifact_pop revival_pop dungeon_pop shop_pop archive_pop summon_pop option_pop end_pop bg_black_bg_state_pop language_set_pop cloud_save_pop cloud_load_pop cloud_save_final_pop test_btn_set"
             + " blacksmith_make_step_4 shop_no_gem_pop shop_set_item_1_get shop_set_item_2_get shop_set_item_3_get"
-            + " home_pop_wait event_pop continue_pop continue_ad_icon auto_play_pop auto_play_no_pop auto_play_bottom home_back_pop gem_11 gem_12 gem_13 gem_14 gem_15").Split(' '))
+            + " home_pop_wait event_pop continue_pop continue_ad_icon auto_play_pop auto_play_no_pop auto_play_bottom home_back_pop intro_all_black intro_all_black_next_btn new_blacksmit gem_11 gem_12 gem_13 gem_14 gem_15").Split(' '))
             object_named(n).SetActive(false);
         for (int n = 1; n <= 8; n++) object_named("shop_item_" + n + "_get").SetActive(false);
         // A dropped coin's pull toward its counter starts off; its flight turns it on after the coin's fall.
@@ -102,6 +102,8 @@ public static class game_start
             object_named(label).GetComponent<UnityEngine.UI.Text>().resizeTextMaxSize = 25;
         // The hero's skeleton is drawn by a renderer on its object, whose material flashes on a hit.
         object_named("player").add_component(typeof(Renderer));
+        // The mark past which a command marker takes a new side (command_script.OnTriggerEnter2D).
+        object_named("command_re");
     }
 
     static void begin_scene()
