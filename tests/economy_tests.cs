@@ -298,7 +298,7 @@ public class economy_tests
 
         PlayerPrefs.SetString("SAVE_GAME_CLOSE_TIME", seconds_ago(100));
         PlayerPrefs.flush();
-        game_start.boot(Path.Combine(game.folder, "prefs.json"), game.folder);
+        game.restart();
         Assert.Equal("100", game.show("game_manager.comback_second"));
         Assert.Equal("0:37", game.show("game_manager.blacksmith_maje_time_text"));
         Assert.Equal("28:07", game.show("game_manager.shop_bonus_text"));

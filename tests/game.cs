@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -10,6 +12,9 @@ static class game
     static StringWriter output;
 
     public static string folder;
+
+    // The game scripts' static fields as a new process has them, put back at each start.
+    static Dictionary<FieldInfo, object> first_statics;
 
     // A new game: a fresh preferences file (or one with the keys given) and a fresh saved-games folder.
     public static void boot(params (string key, object value)[] prefs)
@@ -30,6 +35,21 @@ static class game
             }
             PlayerPrefs.flush();
         }
+        restart();
+    }
+
+    // The next start of the game on the same preferences and saved games, as a new process.
+    public static void restart()
+    {
+        if (first_statics == null)
+        {
+            first_statics = new Dictionary<FieldInfo, object>();
+            foreach (Type t in typeof(game_manager).Assembly.GetTypes())
+                if (t.Namespace == null && t != typeof(game_start))
+                    foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                        if (!f.IsLiteral && !f.IsInitOnly) first_statics[f] = f.GetValue(null);
+        }
+        foreach (var s in first_statics) s.Key.SetValue(null, s.Value);
         game_start.boot(Path.Combine(folder, "prefs.json"), folder);
     }
 
