@@ -82,6 +82,7 @@ public static class game_start
             swords.weapon_box_sprite_script.sprite_img[n].name = n == 62 ? "weapon_204" : "weapon_" + (7 + 2 * n);
             forge.weapon_box_make_sprite_script.sprite_img[n].name = "weapon_" + (6 + 2 * n);
             wire(object_named("weapon_box_" + n).add_component(typeof(weapon_slot_script)));
+            wire(object_named("forge_weapon_box_" + n).add_component(typeof(weapon_slot_script)));
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
@@ -131,6 +132,12 @@ public static class game_start
         return o;
     }
 
+    // The forge's weapon slots are objects of its own panel, named as the weapon list's slots are.
+    static string in_panel(Component owner, string name)
+    {
+        return owner is blacksmith_script && name.StartsWith("weapon_box_") ? "forge_" + name : name;
+    }
+
     // Each public field still empty gets what a scene file would give it (see the rules at the top).
     static void wire(Component script)
     {
@@ -140,7 +147,7 @@ public static class game_start
             Type t = f.FieldType;
             if (scripts.TryGetValue(t, out MonoBehaviour one)) f.SetValue(script, one);
             else if (t == typeof(GameObject))
-                f.SetValue(script, object_named(f.Name.EndsWith("_obj") ? f.Name.Substring(0, f.Name.Length - 4) : f.Name));
+                f.SetValue(script, object_named(in_panel(script, f.Name.EndsWith("_obj") ? f.Name.Substring(0, f.Name.Length - 4) : f.Name)));
             else if (t == typeof(Sprite[]))
             {
                 Sprite[] blank = new Sprite[sprite_count];
@@ -160,7 +167,7 @@ public static class game_start
         if (field == "this" + suffix || (owner is player_act && field == "skeleton_ani")) o = owner.gameObject;
         else if (same_object.ContainsKey(field)) o = object_named(field);
         else if (t == typeof(Spine.Unity.SkeletonAnimation)) o = object_named(Regex.Replace(field, "(_skeleton_ani|_skelton_ani|_ani|_SkeletonAnimation)$", ""));
-        else o = object_named(field.EndsWith(suffix) ? field.Substring(0, field.Length - suffix.Length) : field);
+        else o = object_named(in_panel(owner, field.EndsWith(suffix) ? field.Substring(0, field.Length - suffix.Length) : field));
         foreach (Component c in o.components) if (t.IsInstanceOfType(c)) return c;
         Component added = o.add_component(t);
         wire(added);

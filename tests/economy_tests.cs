@@ -28,7 +28,7 @@ public class economy_tests
     public void forge_a_sword_with_iron()
     {
         boot(("SWORD_1_LEVEL", -1), ("SWORD_2_LEVEL", -1), ("IRON_TOTAL", "100"));
-        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap weapon_box_0 make_slot_click");
+        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap forge_weapon_box_0 make_slot_click");
         Assert.Equal("weapon_8", game.show("blacksmith_script.blacksmith_select_sword_name"));
         Assert.Equal("10", game.show("blacksmith_script.make_iron_cost_text"));
         Assert.Equal("0:30", game.show("blacksmith_script.blacksmith_make_time_text"));
@@ -47,7 +47,7 @@ public class economy_tests
     public void forge_refuses_short_payment_and_finishes_by_gems_or_video()
     {
         boot(("SWORD_1_LEVEL", -1), ("SWORD_2_LEVEL", -1), ("IRON_TOTAL", "20"), ("GEM_TOTAL", 30));
-        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap weapon_box_1 make_slot_click",
+        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap forge_weapon_box_1 make_slot_click",
             "tap blacksmith_script blacksmith_make_iron_click");
         Assert.Equal("Not enough iron!", game.show("text_script.blacksmith_no_cost"));
         Assert.Equal(20m, number("game_manager.iron_total"));
@@ -55,12 +55,12 @@ public class economy_tests
         Assert.Equal("Not enough gem!", game.show("text_script.blacksmith_no_cost"));
         Assert.Equal("-1", game.show("PlayerPrefs.SWORD_2_LEVEL"));
 
-        game.run("tap weapon_box_0 make_slot_click", "tap blacksmith_script blacksmith_make_gem_click");
+        game.run("tap forge_weapon_box_0 make_slot_click", "tap blacksmith_script blacksmith_make_gem_click");
         Assert.Equal("1", game.show("PlayerPrefs.SWORD_1_LEVEL"));
         Assert.Equal("10", game.show("PlayerPrefs.GEM_TOTAL"));
 
         boot(("SWORD_1_LEVEL", -1), ("IRON_TOTAL", "20"));
-        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap weapon_box_0 make_slot_click",
+        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap forge_weapon_box_0 make_slot_click",
             "tap blacksmith_script blacksmith_make_iron_click", "wait 1", "tap blacksmith_script blacksmith_make_ad_click");
         Assert.Equal("1", game.show("PlayerPrefs.SWORD_1_LEVEL"));
         Assert.Equal("0", game.show("game_manager.blacksmith_making_now"));
@@ -288,7 +288,7 @@ public class economy_tests
     public void save_on_pause_and_quit_then_comeback()
     {
         boot(("SWORD_5_LEVEL", -1), ("IRON_TOTAL", "10000"));
-        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap weapon_box_0 make_slot_click",
+        game.run("tap home_ui_script btn_blacksmith_click", "wait 2", "tap forge_weapon_box_0 make_slot_click",
             "tap blacksmith_script blacksmith_make_iron_click", "tap game_manager bonus_time_go", "wait 10.5", "pause");
         Assert.Equal("11", game.show("PlayerPrefs.BLACKSMITH_TIME_PROGRESS"));
         Assert.Equal("11", game.show("PlayerPrefs.BONUS_TIME_PROGRESS"));
