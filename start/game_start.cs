@@ -82,7 +82,7 @@ public static class game_start
             swords.weapon_box_sprite_script.sprite_img[n].name = n == 62 ? "weapon_204" : "weapon_" + (7 + 2 * n);
             forge.weapon_box_make_sprite_script.sprite_img[n].name = "weapon_" + (6 + 2 * n);
             wire(object_named("weapon_box_" + n).add_component(typeof(weapon_slot_script)));
-            wire(object_named("forge_weapon_box_" + n).add_component(typeof(weapon_slot_script)));
+            if (n < 62) wire(object_named("forge_weapon_box_" + n).add_component(typeof(weapon_slot_script)));
         }
         // The hero's fall in the adventure, so that a jump lasts about a second.
         ((player_act)scripts[typeof(player_act)]).player_Rigidbody2D.gravityScale = 450f;
