@@ -211,7 +211,7 @@ public static class game_start
                 default: Console.WriteLine("error: unknown command " + w[0]); break;
             }
         }
-        catch (Exception e) when (!(e is TargetInvocationException))
+        catch (Exception e)
         {
             Console.WriteLine("error: " + line.Trim() + ": " + e.Message);
         }

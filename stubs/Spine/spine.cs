@@ -10,7 +10,6 @@ namespace Spine
     {
         internal string name;
         internal bool loop;
-        internal float delay;
         internal double start_at;
     }
 
@@ -42,7 +41,7 @@ namespace Spine
         public TrackEntry AddAnimation(int trackIndex, string animationName, bool loop, float delay)
         {
             List<TrackEntry> t = track(trackIndex);
-            TrackEntry e = new TrackEntry { name = animationName, loop = loop, delay = delay };
+            TrackEntry e = new TrackEntry { name = animationName, loop = loop };
             if (t.Count == 0) e.start_at = engine.game_time + delay;
             else
             {
