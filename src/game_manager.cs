@@ -1484,9 +1484,11 @@ public class game_manager : UnityEngine.MonoBehaviour
         {
             //게임 들어왔을 때
             game_close_time = UnityEngine.PlayerPrefs.GetString("SAVE_GAME_CLOSE_TIME");
-            // This re-parse only matches the last save if game_save wrote a close time, which it
-            // does only when intro_chk is 100.
-            game_comeback_chk();
+            // game_save writes a close time only when intro_chk is 100; before that there is none.
+            if (game_close_time != string.Empty)
+            {
+                game_comeback_chk();
+            }
             UnityEngine.MonoBehaviour.print("no_pause");
         }
     }
@@ -1509,7 +1511,10 @@ public class game_manager : UnityEngine.MonoBehaviour
         else
         {
             game_close_time = UnityEngine.PlayerPrefs.GetString("SAVE_GAME_CLOSE_TIME");
-            game_comeback_chk();
+            if (game_close_time != string.Empty)
+            {
+                game_comeback_chk();
+            }
             UnityEngine.MonoBehaviour.print("focus");
 
         }

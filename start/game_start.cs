@@ -15,10 +15,10 @@ public static class game_start
     // The play scene holds one of each of these scripts; a field of one of these types gets that one.
     static readonly Type[] play_scripts =
     {
-        typeof(game_manager), typeof(event_script), typeof(sword_script), typeof(armor_script), typeof(archive_script),
-        typeof(battle_ui_script), typeof(bg_repeat_script), typeof(blacksmith_script), typeof(cloudsave_script),
-        typeof(damage_num_script), typeof(effect_script), typeof(gold_get_script), typeof(home_ui_script),
-        typeof(monster_script), typeof(option_script), typeof(player_act), typeof(shop_script), typeof(sound_script),
+        typeof(sound_script), typeof(game_manager), typeof(event_script), typeof(sword_script), typeof(armor_script),
+        typeof(archive_script), typeof(battle_ui_script), typeof(bg_repeat_script), typeof(blacksmith_script),
+        typeof(cloudsave_script), typeof(damage_num_script), typeof(effect_script), typeof(gold_get_script),
+        typeof(home_ui_script), typeof(monster_script), typeof(option_script), typeof(player_act), typeof(shop_script),
         typeof(summon_script), typeof(text_script), typeof(treasure_script), typeof(npc_script), typeof(unityads),
         typeof(admob_script), typeof(iap_script), typeof(adven_script)
     };
@@ -226,8 +226,12 @@ public static class game_start
     }
 
     // Calls a public method of the script or object named, as a button does.
+    // The store's grants, which only iap_script.ProcessPurchase calls for a paid purchase.
+    static readonly string[] paid_grants = { "shop_set_money_ok", "shop_item_get_set", "buy_gem_ok" };
+
     static void tap(string name, string method, string arg)
     {
+        if (Array.IndexOf(paid_grants, method) >= 0) throw new InvalidOperationException("granted only by a paid purchase");
         foreach (Component c in find(name).components)
         {
             MethodInfo m = c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public);

@@ -186,6 +186,8 @@ public class economy_tests
         Assert.Equal("0", game.show("PlayerPrefs.ARTIFACT_SHOP_1"));
         Assert.Equal("0", game.show("PlayerPrefs.ARTIFACT_SHOP_5"));
         Assert.Equal(10m, number("game_manager.gem_total"));
+        Assert.Contains("granted only by a paid purchase", game.run("tap shop_script buy_gem_ok 1"));
+        Assert.Equal("10", game.show("PlayerPrefs.GEM_TOTAL"));
 
         UnityEngine.Purchasing.UnityPurchasing.complete_next_purchase();
         game.run("tap shop_script buy_gem_click 5500");
@@ -304,6 +306,17 @@ public class economy_tests
         Assert.Equal("28:07", game.show("game_manager.shop_bonus_text"));
         game.run("wait 38");
         Assert.Equal("1", game.show("PlayerPrefs.SWORD_5_LEVEL"));
+
+        // A forge that ended while away is done at the next start.
+        PlayerPrefs.SetInt("SWORD_5_LEVEL", -1);
+        PlayerPrefs.SetInt("BLACKSMITH_MAKING_NOW", 1);
+        PlayerPrefs.SetString("SAVE_GAME_CLOSE_TIME", seconds_ago(1000));
+        PlayerPrefs.flush();
+        int from = game.all_output.Length;
+        game.restart();
+        Assert.DoesNotContain("Exception", game.all_output.Substring(from));
+        Assert.Equal("1", game.show("PlayerPrefs.SWORD_5_LEVEL"));
+        Assert.Equal("0", game.show("PlayerPrefs.BLACKSMITH_MAKING_NOW"));
     }
 
     // Job 23's rule: nothing is saved before the prologue is done.
@@ -311,7 +324,7 @@ public class economy_tests
     public void no_save_before_the_prologue_ends()
     {
         game.boot();
-        game.run("wait 1", "pause");
+        Assert.DoesNotContain("Exception", game.run("wait 1", "pause", "resume"));
         Assert.Equal("0", game.show("PlayerPrefs.SAVE_GAME_CLOSE_TIME"));
         Assert.Equal("0", game.show("PlayerPrefs.SWORD_NOW_NUM"));
     }
