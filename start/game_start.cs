@@ -225,10 +225,10 @@ public static class game_start
         throw new ArgumentException("no object or script named " + name);
     }
 
-    // Calls a public method of the script or object named, as a button does.
     // The store's grants, which only iap_script.ProcessPurchase calls for a paid purchase.
     static readonly string[] paid_grants = { "shop_set_money_ok", "shop_item_get_set", "buy_gem_ok" };
 
+    // Calls a public method of the script or object named, as a button does.
     static void tap(string name, string method, string arg)
     {
         if (Array.IndexOf(paid_grants, method) >= 0) throw new InvalidOperationException("granted only by a paid purchase");
