@@ -889,8 +889,8 @@ public class bg_repeat_script : MonoBehaviour
         {
             if (bg_change_ani_bg_front < 0)
             {
-                bg_front_1_SpriteRenderer.color = new Color(1, 1, 1, 1);
-                bg_front_2_SpriteRenderer.color = new Color(1, 1, 1, 1);
+                bg_front_1_SpriteRenderer.color = new Color(1, 1, 1, 0);
+                bg_front_2_SpriteRenderer.color = new Color(1, 1, 1, 0);
                 break;
             }
             else
