@@ -593,9 +593,13 @@ public class blacksmith_script : MonoBehaviour {
 	public void blacksmith_first_set () {//대장간 페이지 최초 오픈 시
 		sword_make_get_set ();//무기 제작 상태 확인 함수 호출
 		if (blacksmith_make_step_4_obj.activeSelf == true) {//대장간 제작 완료 페이지가 활성화 되었을 경우
-			// If the finished page is already open, the end step runs again to refresh its
-			// contents. That also writes the level of the saved weapon again.
-			blacksmith_make_end ();//대장간 제작 완료 함수 호출
+			// If the finished page is already open, only its texts are refreshed. The saved level of
+			// the made weapon is left as it is.
+			text_manager_text_script.sword_name_chk (select_make_sword_num);//무기 이름 텍스트 설정 함수 호출
+			blacksmith_make_end_name_text.text = text_script.sword_name_string;//제작성공한 무기 이름 텍스트 설정
+			sword_manager_sword_script.sword_atk_set (select_make_sword_num);//무기 공격력 설정 함수 호출
+			game_manager_game_manager.number_string_convert ((decimal)sword_script.sword_atk);//숫자 화폐단위 변환 함수 호출
+			blacksmith_make_end_damage_text.text = game_manager.number_string;//제작성공한 무기 공격력 텍스트 설정
 		} else if (game_manager.blacksmith_making_now == 0) {//무기 제작 중이 아닐 경우
 			blacksmith_make_text_obj.SetActive (true);//대장간 제작 텍스트 슬롯 활성화
 			weapon_box_make_select_Image.color = new Color (1f, 1f, 1f, 0f);//선택된 무기 슬롯 투명도 0
