@@ -67,12 +67,14 @@ public class cloudsave_script : MonoBehaviour
 
         // After a successful open, the returned metadata is kept as the current slot so later
         // writes and reads use it; a failed open leaves the previous value in place.
+        byte[] savedBytes = null;
         Action<SavedGameRequestStatus, ISavedGameMetadata> writeCallback = (status, game) =>
         {
             if (status == SavedGameRequestStatus.Success)
             {
                 currentGame = game;
                 PlayGamesPlatform.Instance.SavedGame.ReadBinaryData(game, readBinaryCallback);
+                WriteSaveGame(game, savedBytes, callback);
             }
         };
 
@@ -277,8 +279,8 @@ public class cloudsave_script : MonoBehaviour
 
         // The slot name must stay the same here and in LoadGame, or save and restore touch
         // different slots.
+        savedBytes = SaveData.ToBytes(saveDataNow);
         ReadSaveGame("Corin", writeCallback);
-        WriteSaveGame(currentGame, SaveData.ToBytes(saveDataNow), callback);
 
     }
 
@@ -292,8 +294,9 @@ public class cloudsave_script : MonoBehaviour
 
         Action<SavedGameRequestStatus, byte[]> readBinaryCallback = (status, data) =>
         {
-            // A failed read is ignored quietly: no field is touched and the scene is not reloaded,
-            // so the black cover set by cloud_load stays up.
+            // A failed read changes no field and does not reload the scene; the black cover set by
+            // cloud_load is hidden.
+            if (status != SavedGameRequestStatus.Success) bg_all_black.SetActive(false);
             if (status == SavedGameRequestStatus.Success)
             {
                 try
@@ -301,6 +304,11 @@ public class cloudsave_script : MonoBehaviour
                     // Deserialising a missing or broken payload throws here and goes straight to
                     // the catch, before any game field changes.
                     SaveData saveDataNow = SaveData.FromBytes(data);
+                    decimal gold_total_now = decimal.Parse(saveDataNow.gold_total.Substring(0, saveDataNow.gold_total.Length));
+                    decimal iron_total_now = decimal.Parse(saveDataNow.iron_total.Substring(0, saveDataNow.iron_total.Length));
+                    decimal player_now_exp_now = decimal.Parse(saveDataNow.player_now_exp.Substring(0, saveDataNow.player_now_exp.Length));
+                    long monster_kill_count_now = long.Parse(saveDataNow.monster_kill_count.Substring(0, saveDataNow.monster_kill_count.Length));
+                    long monster_kill_count_2_now = long.Parse(saveDataNow.monster_kill_count_2.Substring(0, saveDataNow.monster_kill_count_2.Length));
 
 
 
@@ -320,18 +328,18 @@ public class cloudsave_script : MonoBehaviour
                     text_script.language_string = saveDataNow.language_string;
 
                     // The gold and iron totals travel as text so the full decimal value survives
-                    // the round trip; decimal.Parse uses the device's current culture, and any
-                    // parse failure lands in the catch below, which leaves the fields assigned
-                    // before it already changed.
-                    game_manager.gold_total = decimal.Parse(saveDataNow.gold_total.Substring(0, saveDataNow.gold_total.Length));
-                    game_manager.iron_total = decimal.Parse(saveDataNow.iron_total.Substring(0, saveDataNow.iron_total.Length));
+                    // the round trip; decimal.Parse uses the device's current culture, and the
+                    // parsing is done above, so any failure lands in the catch below before any
+                    // field changes.
+                    game_manager.gold_total = gold_total_now;
+                    game_manager.iron_total = iron_total_now;
 
                     game_manager.gem_total = saveDataNow.gem_total;
                     game_manager.key_total = saveDataNow.key_total;
 
                     // Experience is stored as text and parsed back as decimal, the same way as the
                     // currency totals.
-                    game_manager.player_now_exp = decimal.Parse(saveDataNow.player_now_exp.Substring(0, saveDataNow.player_now_exp.Length));
+                    game_manager.player_now_exp = player_now_exp_now;
 
                     game_manager.player_level = saveDataNow.player_level;
 
@@ -352,10 +360,10 @@ public class cloudsave_script : MonoBehaviour
                     archive_script.archive_step_12_revival = saveDataNow.archive_step_12_revival;
 
                     // Kill counts are stored as strings and parsed back as long, so a saved value
-                    // beyond the long range or with non-digit characters throws and ends the
-                    // restore partway through.
-                    archive_script.monster_kill_count = long.Parse(saveDataNow.monster_kill_count.Substring(0, saveDataNow.monster_kill_count.Length));
-                    archive_script.monster_kill_count_2 = long.Parse(saveDataNow.monster_kill_count_2.Substring(0, saveDataNow.monster_kill_count_2.Length));
+                    // beyond the long range or with non-digit characters throws above, before any
+                    // field is assigned.
+                    archive_script.monster_kill_count = monster_kill_count_now;
+                    archive_script.monster_kill_count_2 = monster_kill_count_2_now;
 
                     archive_script.upgrade_count = saveDataNow.upgrade_count;
                     archive_script.blacksmith_make_count = saveDataNow.blacksmith_make_count;
@@ -558,9 +566,10 @@ public class cloudsave_script : MonoBehaviour
                 }
                 catch (Exception e)
                 {
-                    // Any error in parsing or assignment is only logged; fields assigned before
-                    // the failure keep their new values and no reload takes place.
+                    // Any error in parsing or assignment is logged, no reload takes place, and the
+                    // black cover is hidden.
                     Debug.LogError("Failed to read binary data: " + e);
+                    bg_all_black.SetActive(false);
                 }
             }            
         };
@@ -573,6 +582,10 @@ public class cloudsave_script : MonoBehaviour
             {
                 currentGame = game;
                 PlayGamesPlatform.Instance.SavedGame.ReadBinaryData(game, readBinaryCallback);
+            }
+            else
+            {
+                bg_all_black.SetActive(false);
             }
         };
 

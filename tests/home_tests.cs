@@ -291,7 +291,7 @@ public class home_tests
         Assert.Equal("Weapon", game.show("text_script.text_sword"));
     }
 
-    // A cloud load of a slot never written changes nothing and does not restart.
+    // A cloud load of a slot never written changes nothing, does not restart and takes the black cover away.
     [Fact]
     public void loading_a_slot_never_written_changes_nothing()
     {
@@ -299,7 +299,7 @@ public class home_tests
         string said = game.run("wait 3", "tap game_manager test_gold_get", "tap option_script cloud_load_click", "wait 2");
         Assert.Contains("never written", said);
         Assert.Equal("1500", game.show("game_manager.gem_total"));
-        Assert.Equal("active", game.show("cloudsave_script.bg_all_black"));
+        Assert.Equal("inactive", game.show("cloudsave_script.bg_all_black"));
         Assert.DoesNotContain("language_string", said);
     }
 }
