@@ -47,7 +47,7 @@ public class command_script : MonoBehaviour
     }
 
     //アップデート
-    void update()
+    void Update()
     {
         //コンボでゲーム性が変わるためランダムを封印
         if (battle_ui_script.fever_bool)

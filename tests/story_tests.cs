@@ -218,6 +218,9 @@ public class story_tests
         }
         game.run("wait 12");
         Assert.Equal("False", game.show("battle_ui_script.fever_bool"));
+        // The next markers after the fever still take either side.
+        game.run("touch command_1_2 command_re", "touch command_1_2 command_now", "wait 0.04");
+        Assert.Equal("2", game.show("game_manager.command_now_num"));
     }
 
     // The side rule: taps wait for the battle to open; a marker keeps its side until it passes "command_re".
