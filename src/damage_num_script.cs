@@ -506,6 +506,12 @@ public class damage_num_script : MonoBehaviour {
 
             damage_view_string_set();
 
+            string player_damage_string = damage_total_string;
+            int player_ran_x = ran_x;
+            int player_ran_y = ran_y;
+            int player_rigid_x = rigid_x;
+            int player_rigid_y = rigid_y;
+
             // Called on every monster hit, before any delay for a big attack.
             battle_bottom_ui_set_battle_ui_script.fever_minus();
 
@@ -518,10 +524,10 @@ public class damage_num_script : MonoBehaviour {
             effect_manager_effect_script.player_damage_FX_show();
         }
         damage_num_player_Rigidbody2D.gravityScale = 200;
-        damage_num_player_Text.text = damage_total_string;
+        damage_num_player_Text.text = player_damage_string;
 
-        damage_num_player_obj.transform.localPosition = new Vector3((player_obj.transform.position.x - camera_obj.transform.position.x) + ran_x, ran_y, damage_num_player_obj.transform.localPosition.z);
-        damage_num_player_Rigidbody2D.velocity = new Vector2(rigid_x, rigid_y);
+        damage_num_player_obj.transform.localPosition = new Vector3((player_obj.transform.position.x - camera_obj.transform.position.x) + player_ran_x, player_ran_y, damage_num_player_obj.transform.localPosition.z);
+        damage_num_player_Rigidbody2D.velocity = new Vector2(player_rigid_x, player_rigid_y);
         yield return wait_damage_num_hide;
         damage_num_player_obj.transform.localPosition = damage_num_hide;
         damage_num_player_Rigidbody2D.gravityScale = 0;
