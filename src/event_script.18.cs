@@ -292,7 +292,7 @@ public partial class event_script : MonoBehaviour {
 		// pop_right_on is used here instead of the direct SetActive calls in the other scenes.
 		pop_right_on ();
 		text_manager_text_script.name_string_set ("aron");
-		event_text_left_name_text.text = text_manager_text_script.name_string;
+		event_text_right_name_text.text = text_manager_text_script.name_string;
 
 		// Between this wait and the text below, the bubble is already visible while
 		// event_text_right still holds its earlier contents. The sound and the new line come only
@@ -364,7 +364,7 @@ public partial class event_script : MonoBehaviour {
 		event_pop_left.SetActive(false);
 		event_pop_right.SetActive(true);
 		text_manager_text_script.name_string_set ("aron");
-		event_text_left_name_text.text = text_manager_text_script.name_string;
+		event_text_right_name_text.text = text_manager_text_script.name_string;
 		// talk_3 is used only in this scene among those shown.
 		sound_script.sound_singleton.talk_3_play ();
 		if (text_script.language_string == "KOREA") {
