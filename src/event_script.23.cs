@@ -215,7 +215,7 @@ public partial class event_script : MonoBehaviour
         pop_right_on();
 
         text_manager_text_script.name_string_set("?");
-        event_text_left_name_text.text = text_manager_text_script.name_string;
+        event_text_right_name_text.text = text_manager_text_script.name_string;
 
         // wait_talk_delay_2 runs before the sound and the text. The bubble opens empty first, and
         // the talk sound starts when the line appears.
