@@ -260,7 +260,7 @@ public partial class event_script : MonoBehaviour
         if (text_script.language_string == "ITALY")
         { event_text_left.text = "Ora è difficile combattere da solo! Unisciti a noi insieme!  "; }
         if (text_script.language_string == "FRANCE")
-        { event_text_left.text = "Jetzt ist es schwer alleine zu kämpfen! Lasst uns zusammen kämpfen!  "; }
+        { event_text_left.text = "Maintenant, c'est difficile de se battre seul! Battons-nous ensemble!  "; }
         if (text_script.language_string == "GERMANY")
         { event_text_left.text = "Jetzt ist es schwer alleine zu kämpfen! Mach mit uns zusammen!  "; }
         if (text_script.language_string == "PORTUGAL")
