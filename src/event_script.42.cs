@@ -219,7 +219,7 @@ public partial class event_script : MonoBehaviour
         if (text_script.language_string == "POLAND") {event_text_left.text = "Kto nauczył cię umiejętności włóczni? Znajoma umiejętność?!  "; }
         if (text_script.language_string == "ITALY") {event_text_left.text = "Chi ti ha insegnato le tue abilità di lancia? È un'abilità che conosco!  "; }
         if (text_script.language_string == "FRANCE") {event_text_left.text = "Qui vous a enseigné les compétences de lance? C'est une compétence que je connais bien!  "; }
-        if (text_script.language_string == "GERMANY") {event_text_left.text = "Kto nauczył cię umiejętności włóczni? To umiejętność, którą znam!  "; }
+        if (text_script.language_string == "GERMANY") {event_text_left.text = "Wer hat dir die Speerkunst beigebracht? Das ist eine Fertigkeit, die ich kenne!  "; }
         if (text_script.language_string == "PORTUGAL") {event_text_left.text = "Quem te ensinou habilidades de lança? É uma habilidade que conheço!  "; }
         if (text_script.language_string == "INDONESIA") {event_text_left.text = "Siapa yang mengajarkan keterampilan tombak? Ini adalah keterampilan yang saya kenal!  "; }
         if (text_script.language_string == "SPAIN") {event_text_left.text = "¿Quién te enseñó habilidades de lanza? ¡Es una habilidad con la que estoy familiarizado!  "; }
