@@ -2192,8 +2192,8 @@ public class home_ui_script : MonoBehaviour
 
         sound_script.sound_singleton.score_up_play();
 
-        // Near-pause while the panel is open. Closing from this path does not set the time scale
-        // back to 1.
+        // Near-pause while the panel is open. Closing from this path sets the time scale back
+        // to 1.
         Time.timeScale = 0.0001f;
 
         if(game_manager.intro_chk == 100)
@@ -2216,6 +2216,7 @@ public class home_ui_script : MonoBehaviour
                 player_spine_player_act.state_friend_pos_down();
                 bg_black_bg_state_pop.SetActive(false);
                 stat_ready_icon_chk();
+                Time.timeScale = 1f;
             }
         }
     }

@@ -46,7 +46,10 @@ public class home_tests
     public void stat_points_and_rebirth()
     {
         boot_home();
-        game.run("tap home_ui_script state_pop_click", "tap home_ui_script stat_hp_click", "tap home_ui_script stat_atk_click",
+        // The auto-play stat button opens and closes the panel; time runs again after it, so a building's popup opens.
+        game.run("tap home_ui_script state_pop_click_auto", "tap home_ui_script state_pop_click_auto", "tap home_ui_script btn_shop_click", "wait 2");
+        Assert.Equal("active", game.show("home_ui_script.shop_pop_obj"));
+        game.run("tap home_ui_script pop_close", "tap home_ui_script state_pop_click", "tap home_ui_script stat_hp_click", "tap home_ui_script stat_atk_click",
                  "tap home_ui_script stat_lucky_click", "tap home_ui_script stat_cri_click");
         Assert.Equal("0", game.show("home_ui_script.stat_total_text"));
         Assert.Equal("1\n1\n0\n1", game.show("home_ui_script.stat_point_text"));
