@@ -136,10 +136,16 @@ public class option_script : MonoBehaviour {
         PlayerPrefs.SetInt("GOOGLE_LOGIN_CHK", google_login_chk);
 
 
-        // The result is ignored. A failed sign-in leaves the flag and button showing signed in.
+        // A failed sign-in shows the button and sets the flag as signed out for this session,
+        // so the save button tries to sign in again; the saved choice is kept for the next start.
         Social.localUser.Authenticate((bool success) => {
             if(success) {
                 
+            }
+            else {
+                option_btn_google_on_Image.sprite = option_btn_google_cloud_sprite_script.sprite_img[0];
+                option_btn_google_off_Image.sprite = option_btn_google_cloud_sprite_script.sprite_img[1];
+                google_login_chk = 1;
             }
         });
     }
