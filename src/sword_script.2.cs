@@ -176,7 +176,7 @@ public partial class sword_script : MonoBehaviour
 
         if (game_manager.artifact_shop_5 == 1) // max 1000
         {
-            if (game_manager.stage_num > 1000) { game_manager.damage_bonus += 1000; }
+            if (game_manager.stage_num > 500) { game_manager.damage_bonus += 1000; }
             else { game_manager.damage_bonus += (int)game_manager.stage_num * 2; }
         }
         // Player level adds 1 damage bonus per level up to the cap. For example, level 1500 adds
@@ -219,7 +219,7 @@ public partial class sword_script : MonoBehaviour
 
         if (game_manager.artifact_shop_6 == 1) // max1000
         {
-            if (game_manager.stage_num > 1000) { game_manager.hp_bonus += 1000; }
+            if (game_manager.stage_num > 500) { game_manager.hp_bonus += 1000; }
             else { game_manager.hp_bonus += (int)game_manager.stage_num * 2; }
         }
         if (game_manager.artifact_shop_8 == 1) //max2000
