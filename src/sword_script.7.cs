@@ -295,7 +295,8 @@ public partial class sword_script : MonoBehaviour
     // Box 0 has no empty check. It is shown for whatever level_list[0] holds, which is 0 when no
     // sword is owned.
     weapon_box_0_obj.SetActive (true);
-    weapon_box_0_lv_text.text = "Lv." + game_manager.sword_0_level;
+    sword_level_get_set (level_list[0]);
+    weapon_box_0_lv_text.text = "Lv." + sword_get_level_view;
     // Sprites are looked up by sword number, so sprite_img needs an entry for every number from 0
     // to 62.
     weapon_box_0_Image.sprite = weapon_box_sprite_script.sprite_img[level_list[0]];
