@@ -955,7 +955,7 @@ public partial class text_script : MonoBehaviour
             }
             if (language_string == "ITALY")
             {
-                sword_name_string = "Молот гиганта";
+                sword_name_string = "Martello gigante";
             }
             if (language_string == "FRANCE")
             {
@@ -1018,7 +1018,7 @@ public partial class text_script : MonoBehaviour
             }
             if (language_string == "ITALY")
             {
-                sword_name_string = "Копье орков";
+                sword_name_string = "Lancia degli orchi";
             }
             if (language_string == "FRANCE")
             {
