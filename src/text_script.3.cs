@@ -73,7 +73,7 @@ public partial class text_script : MonoBehaviour {
 				// The French name for armour 0 is a separate literal from the other languages'
 				// names for the same item. Changing one language's entry never affects another,
 				// because no text is shared between keys.
-				text_script.armor_name_string = "Le début du conte";
+				text_script.armor_name_string = "Tenue de ville";
 				text_script.armor_skill_string = "Aucun effet";
 			} 
 			if (text_script.language_string == "GERMANY") {
@@ -187,7 +187,7 @@ public partial class text_script : MonoBehaviour {
 			if (text_script.language_string == "RUSIA") {
 				// This Russian name is a literal like any other. Editing the Russian entry of
 				// armour 2 does not touch the Russian entries of other armours.
-				text_script.armor_name_string = "Начало сказки";
+				text_script.armor_name_string = "Элитная броня";
 				text_script.armor_skill_string = "ATK <color=#5CCC30>+70%</color>";
 			}
 			if (text_script.language_string == "TAIWAN") {
@@ -274,7 +274,7 @@ public partial class text_script : MonoBehaviour {
 				text_script.armor_skill_string = "HP <color=#5CCC30>+40%</color>\nATK <color=#5CCC30>+40%</color>";
 			}
 			if (text_script.language_string == "ITALY") {
-				text_script.armor_name_string = "L'inizio del racconto";
+				text_script.armor_name_string = "Armatura vichinga";
 				text_script.armor_skill_string = "HP <color=#5CCC30>+40%</color>\nATK <color=#5CCC30>+40%</color>";
 			}
 			if (text_script.language_string == "FRANCE") {
@@ -1168,7 +1168,7 @@ public partial class text_script : MonoBehaviour {
 					// The Russian attack figure here is its own literal. Changing any one
 					// language's figure leaves the other fourteen unchanged, so all entries have
 					// to be edited together to keep them the same.
-					text_script.armor_skill_string = "ATK <color=#5CCC30>+10%</color>\nГром <color=#5CCC30>+100%</color>";
+					text_script.armor_skill_string = "ATK <color=#5CCC30>+100%</color>\nГром <color=#5CCC30>+100%</color>";
 				}
 				if (text_script.language_string == "TAIWAN") {
 					text_script.armor_name_string = "武神的裝甲";
@@ -1229,7 +1229,7 @@ public partial class text_script : MonoBehaviour {
 					// The Japanese HP figure is its own literal, separate from the other
 					// languages' figures for armour 18. Editing one entry does not update the
 					// rest.
-					text_script.armor_skill_string = "体力 <color=#5CCC30>+10%</color>\nフーディの治療 <color=#5CCC30>+10%</color>";
+					text_script.armor_skill_string = "体力 <color=#5CCC30>+100%</color>\nフーディの治療 <color=#5CCC30>+10%</color>";
 				}
 				if (text_script.language_string == "RUSIA") {
 					text_script.armor_name_string = "Паладинская броня";
