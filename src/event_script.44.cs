@@ -683,7 +683,7 @@ public partial class event_script : MonoBehaviour {
 		// The name is set from "player" although the friend is the one just shown; the line below
 		// is the player greeting them.
 		text_manager_text_script.name_string_set("player");
-		event_text_right_name_text.text = text_manager_text_script.name_string;
+		event_text_left_name_text.text = text_manager_text_script.name_string;
 
 		// An extra wait, using wait_talk_delay_2, comes before the voice cue and the text. The
 		// friend and the pop-up appear first, and the line follows after this pause.

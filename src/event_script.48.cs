@@ -228,11 +228,9 @@ public partial class event_script : MonoBehaviour
         event_pop_right.SetActive(false);
 
       
-        // The name goes into the right bubble's name text, but the left bubble is the one shown
-        // and the line is written to event_text_left. The left name text therefore keeps the value
-        // set in event 5.
+        // The name goes into the left bubble's name text, the bubble shown, as the line does.
         text_manager_text_script.name_string_set("player");
-        event_text_right_name_text.text = text_manager_text_script.name_string;
+        event_text_left_name_text.text = text_manager_text_script.name_string;
 
         //sound
         sound_script.sound_singleton.talk_1_play();

@@ -377,11 +377,11 @@ public partial class event_script : MonoBehaviour
         event_pop_left.SetActive(true);
         event_pop_right.SetActive(false);
 
-        // The ally's cry is written to the left text, but the name and color go to the right
-        // bubble, which is hidden. The left name label keeps whatever it last held.
+        // The ally's cry and name go to the left bubble, but the color goes to the right
+        // bubble, which is hidden.
         pop_left_pos_x_center();
         text_manager_text_script.name_string_set("kundu");
-        event_text_right_name_text.text = text_manager_text_script.name_string;
+        event_text_left_name_text.text = text_manager_text_script.name_string;
         event_text_right.color = new Color(0.5f, 1, 1, 1);
 		sound_script.sound_singleton.talk_1_play();
 		  if (text_script.language_string == "KOREA") { event_text_left.text = "크아악!!!  "; }
@@ -513,11 +513,11 @@ public partial class event_script : MonoBehaviour
 
         event_pop_right.SetActive(false);
 
-        // As in step 24, the name and color go to the right bubble while the line is written to
-        // the left one. The left label still shows the name set earlier.
+        // As in step 24, the color goes to the right bubble while the name and line are written to
+        // the left one.
         pop_left_pos_x_center();
         text_manager_text_script.name_string_set("player");
-        event_text_right_name_text.text = text_manager_text_script.name_string;
+        event_text_left_name_text.text = text_manager_text_script.name_string;
         event_text_right.color = new Color(1, 1, 1, 1);
 		sound_script.sound_singleton.talk_3_play();
 		    if (text_script.language_string == "KOREA") { event_text_left.text = "아...쿤두!! 정신차려!\n어서 일어나!  "; }
