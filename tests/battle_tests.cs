@@ -1,6 +1,6 @@
 using Xunit;
 
-// Jobs 9-13: auto play, pet skills, death and revival, dungeon and adventure, drops.
+// Auto play, pet skills, death and revival, dungeon and adventure, drops.
 public class battle_tests
 {
     // A game saved past the prologue at stage 1 (later keys overwrite earlier ones), with a fixed dice.
@@ -30,7 +30,7 @@ public class battle_tests
         }
     }
 
-    // Job 9: auto play kills with no taps until it is ended.
+    // Auto play kills with no taps until it is ended.
     [Fact]
     public void auto_play_kills_with_no_taps()
     {
@@ -49,7 +49,7 @@ public class battle_tests
         Assert.Equal(hp, show("player_act.hp_monster_text"));
     }
 
-    // Job 10: the Up key heals 10% of the hero's HP and starts a 10 s count; Down casts the magic hit.
+    // The Up key heals 10% of the hero's HP and starts a 10 s count; Down casts the magic hit.
     [Fact]
     public void pet_skills_heal_and_strike_by_keys()
     {
@@ -76,7 +76,7 @@ public class battle_tests
         Assert.Equal("9", show("player_act.pet_1_count_text"));
     }
 
-    // Job 11: at 0 HP the continue popup; the revival video revives with full HP; then home.
+    // At 0 HP the continue popup; the revival video revives with full HP; then home.
     [Fact]
     public void death_revival_video_and_leaving()
     {
@@ -98,7 +98,7 @@ public class battle_tests
         Assert.Equal("active", show("player_act.home_obj"));
     }
 
-    // Job 12: the adventure costs its keys; a tap jumps; reaching the goal wins gold, gems and iron.
+    // The adventure costs its keys; a tap jumps; reaching the goal wins gold, gems and iron.
     [Fact]
     public void adventure_jump_and_goal()
     {
@@ -119,7 +119,7 @@ public class battle_tests
         Assert.NotEqual("0", show("game_manager.iron_total"));
     }
 
-    // Job 13: coins are credited only once they fly up past their counter; the first boss's chest gives a sword.
+    // Coins are credited only once they fly up past their counter; the first boss's chest gives a sword.
     [Fact]
     public void drops_credited_coin_by_coin_and_the_first_chest()
     {

@@ -4,7 +4,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// Jobs 14-23: forge, upgrade and equip, outfits and summons, relics, shops, exchange, x2, bonus, save and comeback.
+// Forge, upgrade and equip, outfits and summons, relics, shops, exchange, x2, bonus, save and comeback.
 public class economy_tests
 {
     // A saved game past the prologue, at stage 10, with the keys given.
@@ -23,7 +23,7 @@ public class economy_tests
 
     static string seconds_ago(int s) { return DateTime.Now.AddSeconds(-s).ToString(); }
 
-    // Job 14: a forge slot, iron paid, the "m:ss" timer waited out, the sword made.
+    // A forge slot, iron paid, the "m:ss" timer waited out, the sword made.
     [Fact]
     public void forge_a_sword_with_iron()
     {
@@ -42,7 +42,7 @@ public class economy_tests
         Assert.Equal("-1", game.show("PlayerPrefs.SWORD_2_LEVEL"));
     }
 
-    // Job 14's branches: too little iron or gems, gems make it at once, the video ends a running forge.
+    // The forge's branches: too little iron or gems, gems make it at once, the video ends a running forge.
     [Fact]
     public void forge_refuses_short_payment_and_finishes_by_gems_or_video()
     {
@@ -68,7 +68,7 @@ public class economy_tests
         Assert.Equal("", game.show("game_manager.blacksmith_maje_time_text_home"));
     }
 
-    // Job 15: upgrade an owned sword for gold, then equip it.
+    // Upgrade an owned sword for gold, then equip it.
     [Fact]
     public void upgrade_and_equip_a_sword()
     {
@@ -85,7 +85,7 @@ public class economy_tests
         Assert.Equal("1", game.show("PlayerPrefs.SWORD_NOW_NUM"));
     }
 
-    // Job 15's rules: a sword above the player's level can't be equipped; too little gold, no upgrade.
+    // The sword rules: a sword above the player's level can't be equipped; too little gold, no upgrade.
     [Fact]
     public void sword_level_lock_and_gold_short()
     {
@@ -103,7 +103,7 @@ public class economy_tests
         Assert.Equal("2", game.show("PlayerPrefs.SWORD_NOW_NUM"));
     }
 
-    // Job 16: an outfit and a summon equipped, their bonuses applied.
+    // An outfit and a summon equipped, their bonuses applied.
     [Fact]
     public void equip_an_outfit_and_a_summon()
     {
@@ -122,7 +122,7 @@ public class economy_tests
         Assert.Equal("lv.4", game.show("summon_script.summon_lv_text"));
     }
 
-    // Job 17: a relic rolled for gems, then upgraded.
+    // A relic rolled for gems, then upgraded.
     [Fact]
     public void roll_and_upgrade_a_relic()
     {
@@ -142,7 +142,7 @@ public class economy_tests
         Assert.Equal("200", game.show("PlayerPrefs.GEM_TOTAL"));
     }
 
-    // Job 17's "not enough" branches: the roll and the upgrade cost more gems than held.
+    // The relics' "not enough" branches: the roll and the upgrade cost more gems than held.
     [Fact]
     public void relic_roll_and_upgrade_short_of_gems()
     {
@@ -157,7 +157,7 @@ public class economy_tests
         Assert.Equal(299m, number("game_manager.gem_total"));
     }
 
-    // Job 18: a gem-shop item bought and shown sold out; too few gems for another opens the no-gem popup.
+    // A gem-shop item bought and shown sold out; too few gems for another opens the no-gem popup.
     [Fact]
     public void gem_shop_buys_an_item()
     {
@@ -176,7 +176,7 @@ public class economy_tests
         Assert.Equal(700m, number("game_manager.gem_total"));
     }
 
-    // Job 19: the store answers unpaid and grants nothing; a completed purchase grants once.
+    // The store answers unpaid and grants nothing; a completed purchase grants once.
     [Fact]
     public void money_shop_grants_only_a_paid_purchase()
     {
@@ -204,7 +204,7 @@ public class economy_tests
         Assert.Equal("0", game.show("PlayerPrefs.ARTIFACT_SHOP_4"));
     }
 
-    // Job 20: iron to gold at 1:20 and gold to iron at 20:1, in tenths of what is held; no step, no trade.
+    // Iron to gold at 1:20 and gold to iron at 20:1, in tenths of what is held; no step, no trade.
     [Fact]
     public void exchange_iron_and_gold()
     {
@@ -224,7 +224,7 @@ public class economy_tests
         Assert.Equal(1440m, decimal.Parse(game.show("PlayerPrefs.GOLD_TOTAL"), CultureInfo.InvariantCulture));
     }
 
-    // Job 21: after the video, damage and HP double, the boost counts down from 10:00, X2_INT 2.
+    // After the video, damage and HP double, the boost counts down from 10:00, X2_INT 2.
     [Fact]
     public void x2_boost_after_the_video()
     {
@@ -241,7 +241,7 @@ public class economy_tests
         Assert.Equal("29:57", game.show("game_manager.shop_x2_text"));
     }
 
-    // Job 21's end: after ten minutes the boost is over (single damage) and its cooldown runs on.
+    // The x2 boost's end: after ten minutes the boost is over (single damage) and its cooldown runs on.
     [Fact]
     public void x2_boost_ends_after_ten_minutes()
     {
@@ -252,7 +252,7 @@ public class economy_tests
         Assert.StartsWith("18:", game.show("game_manager.shop_x2_text"));
     }
 
-    // Job 22: the free bonus and the video bonus pay gold, iron and gems, then their cooldowns run.
+    // The free bonus and the video bonus pay gold, iron and gems, then their cooldowns run.
     [Fact]
     public void free_and_video_bonus()
     {
@@ -272,7 +272,7 @@ public class economy_tests
         Assert.Equal("1", game.show("PlayerPrefs.BONUS_TIME_ACT_CHK_2"));
     }
 
-    // Job 22's cooldown end: the video bonus's own flag is cleared and saved; the free bonus's runs on.
+    // The bonus cooldown's end: the video bonus's own flag is cleared and saved; the free bonus's runs on.
     [Fact]
     public void video_bonus_cooldown_end_clears_its_own_flag()
     {
@@ -285,7 +285,7 @@ public class economy_tests
         Assert.StartsWith("18:", game.show("game_manager.shop_bonus_text"));
     }
 
-    // Job 23: pause and quit save the close time and the timers; the next start takes the time away off them.
+    // Pause and quit save the close time and the timers; the next start takes the time away off them.
     [Fact]
     public void save_on_pause_and_quit_then_comeback()
     {
@@ -319,7 +319,7 @@ public class economy_tests
         Assert.Equal("0", game.show("PlayerPrefs.BLACKSMITH_MAKING_NOW"));
     }
 
-    // Job 23's rule: nothing is saved before the prologue is done.
+    // The save's rule: nothing is saved before the prologue is done.
     [Fact]
     public void no_save_before_the_prologue_ends()
     {

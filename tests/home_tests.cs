@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-// Jobs 24-32: the home screen, stats and rebirth, achievements, language, sound, sign-in and share,
+// The home screen, stats and rebirth, achievements, language, sound, sign-in and share,
 // cloud save and load, quit and the test panel, each from the start.
 public class home_tests
 {
@@ -23,7 +23,7 @@ public class home_tests
 
     static int sounds_played { get { return sound_script.sound_singleton.sound_manager_AudioSource.played; } }
 
-    // Job 24: a building's button pans the camera, the hero runs, the popup opens; pop_close; Escape.
+    // A building's button pans the camera, the hero runs, the popup opens; pop_close; Escape.
     [Fact]
     public void building_buttons_pan_and_open_their_popups()
     {
@@ -41,7 +41,7 @@ public class home_tests
         Assert.Equal("active", game.show("home_ui_script.end_pop_obj"));
     }
 
-    // Job 25: stat points go into the four stats and are saved; rebirth resets level and stage for gems.
+    // Stat points go into the four stats and are saved; rebirth resets level and stage for gems.
     [Fact]
     public void stat_points_and_rebirth()
     {
@@ -66,7 +66,7 @@ public class home_tests
         Assert.Equal("0", game.show("PlayerPrefs.STAT_HP"));
     }
 
-    // Job 26: level 120 has reached the level row's first tiers; a claim adds the tier's gems.
+    // Level 120 has reached the level row's first tiers; a claim adds the tier's gems.
     [Fact]
     public void claiming_a_reached_achievement_tier()
     {
@@ -82,7 +82,7 @@ public class home_tests
         Assert.Contains("ReportProgress(ACHIEVEMENT_ID_2_2, 100)", game.all_output);
     }
 
-    // Job 27: a language from the list rewrites the labels; 4..14 first ask in their own language.
+    // A language from the list rewrites the labels; 4..14 first ask in their own language.
     [Fact]
     public void changing_the_language_rewrites_the_labels()
     {
@@ -102,7 +102,7 @@ public class home_tests
         Assert.Equal("武器", game.show("text_script.text_sword"));
     }
 
-    // Job 28: music and sound off and on, saved.
+    // Music and sound off and on, saved.
     [Fact]
     public void music_and_sound_on_and_off()
     {
@@ -120,7 +120,7 @@ public class home_tests
         Assert.True(sounds_played > played);
     }
 
-    // Job 29: sign out and in, the leaderboard and achievements screens, the share intent.
+    // Sign out and in, the leaderboard and achievements screens, the share intent.
     [Fact]
     public void sign_in_leaderboard_and_share()
     {
@@ -143,7 +143,7 @@ public class home_tests
         Assert.Matches(subject, korean);
     }
 
-    // Job 30: the game saved to the cloud, then changed, comes back whole and restarts at the title.
+    // The game saved to the cloud, then changed, comes back whole and restarts at the title.
     [Fact]
     public void cloud_save_then_load_restores_the_game()
     {
@@ -173,7 +173,7 @@ public class home_tests
         Assert.Equal("Weapon", game.show("text_script.text_sword"));
     }
 
-    // Job 31: Escape opens the end popup, its quit button ends the game, and the quit saves.
+    // Escape opens the end popup, its quit button ends the game, and the quit saves.
     [Fact]
     public void quitting_from_the_end_popup_saves()
     {
@@ -187,7 +187,7 @@ public class home_tests
         Assert.NotEqual("", PlayerPrefs.GetString("SAVE_GAME_CLOSE_TIME"));
     }
 
-    // Job 32: the test panel: riches, stage up and down, friends, the event reset and the two wipes.
+    // The test panel: riches, stage up and down, friends, the event reset and the two wipes.
     [Fact]
     public void test_panel()
     {

@@ -1,6 +1,6 @@
 using Xunit;
 
-// Jobs 1-8: the start, the prologue, the story after a boss and the battle, each through the start's commands.
+// The start, the prologue, the story after a boss and the battle, each through the start's commands.
 public class story_tests
 {
     // A boot after the prologue, at the last sub-stage before the boss of stage 1.
@@ -46,7 +46,7 @@ public class story_tests
         return taps;
     }
 
-    // Job 1: the machine's language and the sign-in, or the saved language without it; then the play scene.
+    // The machine's language and the sign-in, or the saved language without it; then the play scene.
     [Fact]
     public void start_reaches_the_play_scene_in_the_language()
     {
@@ -64,7 +64,7 @@ public class story_tests
         Assert.Equal("Автоматическая атака", game.show("text_script.text_auto"));
     }
 
-    // Job 2: a first run plays the prologue (village, boss, the hero's death, the revival) to INTRO_CHK 100 at 1-1.
+    // A first run plays the prologue (village, boss, the hero's death, the revival) to INTRO_CHK 100 at 1-1.
     [Fact]
     public void prologue_runs_to_stage_1_1()
     {
@@ -83,7 +83,7 @@ public class story_tests
         Assert.DoesNotContain("Exception", game.all_output);
     }
 
-    // Jobs 3 and 6: the boss of stage 1 falls, its story is tapped through, its reward given, then stage 2.
+    // The boss of stage 1 falls, its story is tapped through, its reward given, then stage 2.
     [Fact]
     public void story_after_the_boss_gives_the_reward_and_the_next_stage()
     {
@@ -103,7 +103,7 @@ public class story_tests
         Assert.Equal("STAGE 2 - 1", game.show("text_script.stage_num_text_Text"));
     }
 
-    // Job 3: under auto play the story skips itself after "Skip : 3".."Skip : 1"; event_skip_stop ends that.
+    // Under auto play the story skips itself after "Skip : 3".."Skip : 1"; event_skip_stop ends that.
     [Fact]
     public void story_skip_counts_down_and_stops()
     {
@@ -123,7 +123,7 @@ public class story_tests
         Assert.Equal("0", game.show("game_manager.event_ok_count"));
     }
 
-    // Job 4: "START!" at once, the taps open about 2.3 s later.
+    // "START!" at once, the taps open about 2.3 s later.
     [Fact]
     public void battle_starts()
     {
@@ -137,7 +137,7 @@ public class story_tests
         Assert.Equal("55/55", game.show("battle_ui_script.hp_monster_text_Text"));
     }
 
-    // Job 5: the marker at "command_now" sets the side; a match combos and hurts the monster, a miss hurts the hero.
+    // The marker at "command_now" sets the side; a match combos and hurts the monster, a miss hurts the hero.
     [Fact]
     public void taps_match_or_miss_the_side_the_marker_sets()
     {
@@ -156,7 +156,7 @@ public class story_tests
         Assert.NotEqual(hp, game.show("battle_ui_script.hp_player_now"));
     }
 
-    // Job 6: with the story seen, the boss's fall goes straight on to stage 2, with exp and level up.
+    // With the story seen, the boss's fall goes straight on to stage 2, with exp and level up.
     [Fact]
     public void kills_raise_the_sub_stage_and_the_boss_clears_the_stage()
     {
@@ -174,7 +174,7 @@ public class story_tests
         Assert.NotEqual(level, game.show("battle_ui_script.lv_text_Text"));
     }
 
-    // Job 7: after a boss attack, six sides in order give "PERFECT!"; a wrong one gives "FAILED!" and a hit.
+    // After a boss attack, six sides in order give "PERFECT!"; a wrong one gives "FAILED!" and a hit.
     [Fact]
     public void boss_command_sequence_perfect_or_failed()
     {
@@ -199,7 +199,7 @@ public class story_tests
         wait_until("monster_script.boss_big_attack", "False", 3);
     }
 
-    // Job 8: 100 matches fill the fever; after its slow start either side matches, until it drains.
+    // 100 matches fill the fever; after its slow start either side matches, until it drains.
     [Fact]
     public void fever_lets_either_side_match()
     {
