@@ -1011,7 +1011,7 @@ public partial class event_script : MonoBehaviour
     /// the full fade takes nine times that delay. Only alpha changes; the GameObject stays active
     /// and keeps animating while invisible.
     /// </summary>
-    IEnumerator dunacn_hide_corou()
+    IEnumerator duncan_hide_corou()
     {
 
         // The first step is 0.9, not 1.0, so the fade starts to show as soon as the coroutine

@@ -134,7 +134,7 @@ public partial class event_script : MonoBehaviour
 
         // This coroutine starts without being awaited, so it runs alongside the rest of the step.
         // The next button opens in the same frame, and a player can advance before it finishes.
-        StartCoroutine(dunacn_hide_corou());
+        StartCoroutine(duncan_hide_corou());
 
 
         // This is the last action of the step; opening the button is the only way the scene moves
@@ -251,7 +251,7 @@ public partial class event_script : MonoBehaviour
 
 
         // This is started again here even though step 37 already started it once.
-        StartCoroutine(dunacn_hide_corou());
+        StartCoroutine(duncan_hide_corou());
 
 
         event_next_btn_open();
