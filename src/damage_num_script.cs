@@ -235,7 +235,7 @@ public class damage_num_script : MonoBehaviour {
 
         // The text comes from player_act.heal_plus. This only shows the number; the heal itself is
         // not applied here.
-        game_manager_game_manager.number_string_convert((decimal)player_act.heal_plus);
+        game_manager_game_manager.number_string_convert(player_act.heal_plus);
 
         damage_total_string = game_manager.number_string;
 
@@ -502,7 +502,7 @@ public class damage_num_script : MonoBehaviour {
         // The monster's power with ±20% spread, then cut by defense_bonus percent. Example: 1000 ×
         // 1.0 with defense 25 gives 750. A defense above 100 would make the value negative.
         damage_ran = game_manager.monster_power * (decimal)(ran_chk);
-        damage_ran -= damage_ran * (decimal)((float)(game_manager.defense_bonus) * (float)0.01f);
+        damage_ran -= damage_ran * (decimal)((float)(game_manager.defense_bonus) * 0.01f);
 
             damage_view_string_set();
 

@@ -1259,7 +1259,7 @@ public class monster_script : MonoBehaviour
         boss_set_obj.SetActive(false);
         // The dungeon boss level is 5x to just under 6x the stage, plus the player's level, so it
         // scales with the player as well.
-        monster_level = Random.Range((int)game_manager.stage_num * 5, (int)Mathf.Round(game_manager.stage_num * 6f));
+        monster_level = Random.Range(game_manager.stage_num * 5, (int)Mathf.Round(game_manager.stage_num * 6f));
         monster_level = (int)Mathf.Round(monster_level + game_manager.player_level);
         monster_lv_text.text = "lv." + monster_level;
         monster_hp = (decimal)(Mathf.Round(monster_level * monster_level * monster_level * 0.1f + 150f) * (monster_level * 0.1f)) * 4;

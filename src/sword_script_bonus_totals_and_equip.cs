@@ -139,25 +139,25 @@ public partial class sword_script : MonoBehaviour
         if (game_manager.armor_now_num == 19) { game_manager.cri_rate_bonus += 20; }
 
         //pet, summon 
-        game_manager.pet_heal_bonus = (int)(game_manager.artifact_8_level * 2);
-        game_manager.pet_skill_bonus = (int)(game_manager.artifact_9_level * 30);
+        game_manager.pet_heal_bonus = game_manager.artifact_8_level * 2;
+        game_manager.pet_skill_bonus = game_manager.artifact_9_level * 30;
         if (game_manager.armor_now_num == 12) { game_manager.pet_heal_bonus += 20; game_manager.pet_skill_bonus += 200; }
         if (game_manager.armor_now_num == 17) { game_manager.pet_skill_bonus += 100; }
         if (game_manager.armor_now_num == 18) { game_manager.pet_heal_bonus += 10; }
 
         // Artifact levels are truncated to int before scaling, so fractional levels add nothing
         // here.
-        game_manager.cri_damage_bonus += (int)game_manager.artifact_5_level * 30;
-        game_manager.cri_rate_bonus += (int)game_manager.artifact_7_level;
-        game_manager.gold_bonus += (int)(game_manager.artifact_15_level) * 50 + (int)(game_manager.artifact_17_level) * 50 + (int)(game_manager.artifact_20_level) * 50 + (int)(game_manager.artifact_27_level) * 50 + (int)(game_manager.artifact_29_level) * 100 + (int)game_manager.stat_lucky;
+        game_manager.cri_damage_bonus += game_manager.artifact_5_level * 30;
+        game_manager.cri_rate_bonus += game_manager.artifact_7_level;
+        game_manager.gold_bonus += game_manager.artifact_15_level * 50 + game_manager.artifact_17_level * 50 + game_manager.artifact_20_level * 50 + game_manager.artifact_27_level * 50 + game_manager.artifact_29_level * 100 + game_manager.stat_lucky;
 
-        game_manager.iron_bonus += (int)(game_manager.artifact_15_level) * 50 + (int)(game_manager.artifact_16_level) * 50 + (int)(game_manager.artifact_20_level) * 50 + (int)(game_manager.artifact_28_level) * 50 + (int)game_manager.stat_lucky;
-        game_manager.sword_make_bonus = (int)game_manager.artifact_10_level * 3;
-        game_manager.upgrade_bonus = (int)game_manager.artifact_11_level * 3;
-        game_manager.fever_time_bonus += (int)game_manager.artifact_13_level * 0.5f;
-        game_manager.defense_bonus += (int)game_manager.artifact_14_level * 2;
-        game_manager.exp_bonus += (int)game_manager.artifact_18_level * 5;
-        game_manager.revival_gem_bonus += (int)game_manager.artifact_19_level * 3;
+        game_manager.iron_bonus += game_manager.artifact_15_level * 50 + game_manager.artifact_16_level * 50 + game_manager.artifact_20_level * 50 + game_manager.artifact_28_level * 50 + game_manager.stat_lucky;
+        game_manager.sword_make_bonus = game_manager.artifact_10_level * 3;
+        game_manager.upgrade_bonus = game_manager.artifact_11_level * 3;
+        game_manager.fever_time_bonus += game_manager.artifact_13_level * 0.5f;
+        game_manager.defense_bonus += game_manager.artifact_14_level * 2;
+        game_manager.exp_bonus += game_manager.artifact_18_level * 5;
+        game_manager.revival_gem_bonus += game_manager.artifact_19_level * 3;
 
         game_manager.damage_bonus =
             game_manager.artifact_1_level * 100
@@ -177,14 +177,14 @@ public partial class sword_script : MonoBehaviour
         if (game_manager.artifact_shop_5 == 1) // max 1000
         {
             if (game_manager.stage_num > 500) { game_manager.damage_bonus += 1000; }
-            else { game_manager.damage_bonus += (int)game_manager.stage_num * 2; }
+            else { game_manager.damage_bonus += game_manager.stage_num * 2; }
         }
         // Player level adds 1 damage bonus per level up to the cap. For example, level 1500 adds
         // +1500, and anything above 2000 adds 2000.
         if (game_manager.artifact_shop_7 == 1) //max2000
         {
             if (game_manager.player_level > 2000) { game_manager.damage_bonus += 2000; }
-            else { game_manager.damage_bonus += (int)game_manager.player_level; }
+            else { game_manager.damage_bonus += game_manager.player_level; }
         }
         // This reuses the capped rebirth count from above. It is the same +10 per rebirth given to
         // gold and iron.
@@ -220,12 +220,12 @@ public partial class sword_script : MonoBehaviour
         if (game_manager.artifact_shop_6 == 1) // max1000
         {
             if (game_manager.stage_num > 500) { game_manager.hp_bonus += 1000; }
-            else { game_manager.hp_bonus += (int)game_manager.stage_num * 2; }
+            else { game_manager.hp_bonus += game_manager.stage_num * 2; }
         }
         if (game_manager.artifact_shop_8 == 1) //max2000
         {
             if (game_manager.player_level > 2000) { game_manager.hp_bonus += 2000; }
-            else { game_manager.hp_bonus += (int)game_manager.player_level; }
+            else { game_manager.hp_bonus += game_manager.player_level; }
         }
         game_manager.hp_bonus += rebirth_bonus * 10;//revive
         if (game_manager.armor_now_num == 1) { game_manager.hp_bonus += 50; }
