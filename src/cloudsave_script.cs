@@ -296,7 +296,6 @@ public class cloudsave_script : MonoBehaviour
         {
             // A failed read changes no field and does not reload the scene; the black cover set by
             // cloud_load is hidden.
-            if (status != SavedGameRequestStatus.Success) bg_all_black.SetActive(false);
             if (status == SavedGameRequestStatus.Success)
             {
                 try
@@ -571,7 +570,11 @@ public class cloudsave_script : MonoBehaviour
                     Debug.LogError("Failed to read binary data: " + e);
                     bg_all_black.SetActive(false);
                 }
-            }            
+            }
+            else
+            {
+                bg_all_black.SetActive(false);
+            }
         };
 
         // After a successful open the metadata is kept and the binary contents are requested; the
